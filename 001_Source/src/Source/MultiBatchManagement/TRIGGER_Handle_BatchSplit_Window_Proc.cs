@@ -1,0 +1,82 @@
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+    using Microsoft.Dexterity.Bridge;
+
+    public class TriggerHandleBatchSplitWindowProcedure : ProcedureBase {
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add { this.AddEventHandler(value, AttachType.Before); }
+            remove { this.RemoveEventHandler(value); }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add { this.AddEventHandler(value, AttachType.After); }
+            remove { this.RemoveEventHandler(value); }
+        }
+
+        public class InvokeEventArgs : ProcedureEventArgs {
+
+            internal InvokeEventArgs(Argument[] args) : base(args) {
+            }
+        }
+
+        private static TriggerHandleBatchSplitWindowProcedure instance;
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        private string documentation;
+
+        private TriggerHandleBatchSplitWindowProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["TRIGGER_Handle_BatchSplit_Window"];
+            }
+        }
+
+        /// <summary>
+        /// Gets the singleton instance of TriggerHandleBatchSplitWindowProcedure
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static TriggerHandleBatchSplitWindowProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new TriggerHandleBatchSplitWindowProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = temp;
+                }
+                return userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Argument[] args, System.Delegate handler) {
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+
+        /// <summary>
+        /// Invoke the Dexterity TRIGGER_Handle_BatchSplit_Window
+        /// </summary>
+        public void Invoke() {
+          Argument[] args = new Argument[0];
+          WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+    }
+}

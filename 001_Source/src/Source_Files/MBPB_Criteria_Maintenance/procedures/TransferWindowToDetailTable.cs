@@ -1,0 +1,126 @@
+using Microsoft.Dexterity.Bridge;
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.Dexterity.Applications
+{
+    namespace MultiBatchManagementDictionary
+    {
+        public partial class MbpbCriteriaMaintenanceForm : FormProxy, IDisposable
+        {
+            /// <summary>
+            /// Members for the 'TransferWindowToDetailTable' procedure.
+            /// </summary>
+            #region TransferWindowToDetailTableProcedure Members
+            
+            public class TransferWindowToDetailTableProcedure : ProcedureBase
+            {
+                /// <summary>
+                /// Event handler for the 'Invoke' procedure of the MBPB_Criteria_Maintenance form.
+                /// </summary>
+                public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+                [CLSCompliant(false)]
+                public static TransferWindowToDetailTableProcedure _Instance 
+                {
+                    get 
+                    {
+                        if (instance == null) {instance = new TransferWindowToDetailTableProcedure();}
+                        return instance;
+                    }
+                }
+                private static TransferWindowToDetailTableProcedure instance = null;
+                public event InvokeEventHandler InvokeBeforeOriginal
+                {
+                    add {this.AddEventHandler(value, AttachType.Before);}
+                    remove {this.RemoveEventHandler(value);}
+                }
+                public event InvokeEventHandler InvokeAfterOriginal
+                {
+                    add {this.AddEventHandler(value, AttachType.After);}
+                    remove {this.RemoveEventHandler(value);}
+                }
+                
+                #region  Constructor
+                
+                private TransferWindowToDetailTableProcedure()
+                {
+                }
+                #endregion
+                
+                protected override Script WrappedScript 
+                {
+                    get {return root.Dictionary.Forms["MBPB_Criteria_Maintenance"].Procedures["TransferWindowToDetailTable"];}
+                }
+                
+                public Dictionary<string, string> UserProperties
+                {
+                    get 
+                    {
+                        if (userProperties == null) {userProperties = new Dictionary<string, string>();}
+                        return userProperties;
+                    }
+                }
+                private Dictionary<string, string> userProperties = null;
+                
+                /// <summary>
+                /// Gets the 'Invoke' procedure Documentation.
+                /// </summary>
+                public string Documentation
+                {
+                    get 
+                    {
+                        if (documentation == null) {documentation = "";}
+                        return documentation;
+                    }
+                }
+                private string documentation = null;
+                
+                protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+                {
+                    InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
+                    invokeHandler(this, new InvokeEventArgs(args));
+                }
+                
+                /// <summary>
+                /// Invokes the 'Invoke' procedure of the MBPB_Criteria_Maintenance form.
+                /// </summary>
+                public void Invoke(FieldReadOnly<string> InCriteriaId, FieldReadOnly<string> InDescription, MbpbCriteriaMstrTable MbpbCriteriaMstr)
+                {
+                    Argument[] __args = new Argument[3];
+                    __args[0] = PrimitiveToArgument<string>(InCriteriaId);
+                    __args[1] = PrimitiveToArgument<string>(InDescription);
+                    __args[2] = Table.ToArgument(MbpbCriteriaMstr);
+                    WrappedScript.Invoke(__args);
+                }
+                
+                /// <summary />
+                public class InvokeEventArgs : ProcedureEventArgs
+                {
+                    private string _InCriteriaId;
+                    private string _InDescription;
+                    private MbpbCriteriaMstrTable _MbpbCriteriaMstr;
+                    
+                    internal InvokeEventArgs(Argument[] args) : base(args)
+                    {
+                        this._InCriteriaId = (string)Convert.ChangeType(args[0].Value, typeof(string));
+                        this._InDescription = (string)Convert.ChangeType(args[1].Value, typeof(string));
+                        this._MbpbCriteriaMstr = MbpbCriteriaMstrTable._Instance.Clone((TableReferenceValue)args[2].Value);
+                    }
+                    public virtual string inParam1 
+                    { 
+                        get { return this._InCriteriaId; } 
+                    }
+                    public virtual string inParam2 
+                    { 
+                        get { return this._InDescription; } 
+                    }
+                    public virtual MbpbCriteriaMstrTable inoutParam3 
+                    { 
+                        get { return this._MbpbCriteriaMstr; } 
+                    }
+                }
+            }
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,117 @@
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+    using System;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    public class TorradorLogBatchForBillingProcedure : ProcedureBase {
+        
+        private static TorradorLogBatchForBillingProcedure instance;
+        
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        
+        private string documentation;
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private TorradorLogBatchForBillingProcedure() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["TORRADOR_Log_Batch_For_Billing"];
+            }
+        }
+        
+        [CLSCompliant(false)]
+        public static new TorradorLogBatchForBillingProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new TorradorLogBatchForBillingProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> tempMap = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = tempMap;
+                }
+                return userProperties;
+            }
+        }
+        
+        public string Documentation {
+            get {
+                if ((documentation == null)) {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler castHandler = ((InvokeEventHandler)(handler));
+            castHandler(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>Invokes the script using the provided arguments.</summary>
+        public void Invoke(FieldReadOnly<string> InSourceCode, MppCompanyBatchesTable MppCompanyBatches) {
+            Argument[] args = new Argument[2];
+            args[0] = this.PrimitiveToArgument(InSourceCode);
+            args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MppCompanyBatches);
+            Microsoft.Dexterity.Bridge.Script script = this.WrappedScript;
+            script.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+        }
+        
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            
+            private string _InSourceCode;
+            
+            private MppCompanyBatchesTable _MppCompanyBatches;
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+                _InSourceCode = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
+                _MppCompanyBatches = MppCompanyBatchesTable._Instance.Clone(((TableReferenceValue)(args[1].Value)));
+            }
+            
+            public virtual string inParam1 {
+                get {
+                    return _InSourceCode;
+                }
+            }
+            
+            public virtual MppCompanyBatchesTable inoutParam2 {
+                get {
+                    return _MppCompanyBatches;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the method that will handle a <see cref="TorradorLogBatchForBillingProcedure.InvokeEventHandler"/> event.
+        ///</summary>
+        /// <param name="sender">The source of the event. When <see cref="ProcedureBase.InvokeBeforeOriginal"/> or <see cref="ProcedureBase.InvokeAfterOriginal"/> fires this will be the TorradorLogBatchForBillingProcedure object.</param>
+        /// <param name="e">The arguments for the procedure that contain the Invoke event.</param>
+        /// <remarks>To catch the InvokeBeforeOriginal/InvokeAfterOriginal events the applications must be invoked using the UI. Server side invoking will not trigger any C# events.</remarks>
+        public delegate void InvokeEventHandler(object sender, TorradorLogBatchForBillingProcedure.InvokeEventArgs e);
+    }
+}

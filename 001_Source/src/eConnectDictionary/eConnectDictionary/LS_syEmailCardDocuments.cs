@@ -1,0 +1,169 @@
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
+{
+   using System;
+   using System.Diagnostics.CodeAnalysis;
+   using Microsoft.Dexterity.Bridge;
+   
+   
+   /// <summary>
+   /// Class representing Table syEmailCardDocuments
+   /// </summary>
+   public class SyEmailCardDocumentsTable : TableProxy
+   {
+      private string formName = null;
+      private static SyEmailCardDocumentsTable instance = null;
+
+      private Table wrappedTable;
+
+      public new SyEmailCardDocumentsTable Clone()
+      {
+         var clone = new SyEmailCardDocumentsTable();
+         clone.wrappedTable = this.WrappedTable.Clone();
+         return clone;
+      }
+
+      public new SyEmailCardDocumentsTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+      {
+         var clone = new SyEmailCardDocumentsTable();
+         clone.wrappedTable = this.WrappedTable.Clone(arg);
+         return clone;
+      }
+
+      internal SyEmailCardDocumentsTable (string formName)
+      {
+         this.formName = formName;
+      }
+      
+      private SyEmailCardDocumentsTable ()
+      {
+      }
+      
+      protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+      {
+         get
+         {
+            if (null == wrappedTable)
+            {
+               if (null == this.formName)
+               {
+                  wrappedTable = this.root.Dictionary.Tables ["syEmailCardDocuments"];
+               }
+               else
+               {
+                  wrappedTable = this.root.Dictionary.Forms [this.formName].Tables ["syEmailCardDocuments"];
+               }
+            }
+            return wrappedTable;
+         }
+      }
+
+      [System.CLSCompliant(false)]
+      public static SyEmailCardDocumentsTable _Instance
+      {
+         get
+         {
+            if (null == SyEmailCardDocumentsTable.instance)
+            {
+               SyEmailCardDocumentsTable.instance = new SyEmailCardDocumentsTable ();
+            }
+            return SyEmailCardDocumentsTable.instance;
+         }
+      }
+
+      /// <summary>
+      /// Email Dictionary ID
+      /// </summary>
+      [OriginalNameAttribute("Email Dictionary ID")]
+      public FieldReadWrite<System.Int16> EmailDictionaryId
+      {
+         get
+         {
+            return (FieldReadWrite<System.Int16>)this.WrappedTable.Fields["Email Dictionary ID"];
+         }
+      }
+
+      /// <summary>
+      /// Email Series ID
+      /// </summary>
+      [OriginalNameAttribute("Email Series ID")]
+      public FieldReadWrite<System.Int16> EmailSeriesId
+      {
+         get
+         {
+            return (FieldReadWrite<System.Int16>)this.WrappedTable.Fields["Email Series ID"];
+         }
+      }
+
+      /// <summary>
+      /// Module
+      /// </summary>
+      [OriginalNameAttribute("Module")]
+      public FieldReadWrite<System.Int16> Module
+      {
+         get
+         {
+            return (FieldReadWrite<System.Int16>)this.WrappedTable.Fields["Module"];
+         }
+      }
+
+      /// <summary>
+      /// Email Card ID
+      /// </summary>
+      [OriginalNameAttribute("Email Card ID")]
+      public FieldReadWrite<System.String> EmailCardId
+      {
+         get
+         {
+            return (FieldReadWrite<System.String>)this.WrappedTable.Fields["Email Card ID"];
+         }
+      }
+
+      /// <summary>
+      /// Email Document ID
+      /// </summary>
+      [OriginalNameAttribute("Email Document ID")]
+      public FieldReadWrite<System.Int16> EmailDocumentId
+      {
+         get
+         {
+            return (FieldReadWrite<System.Int16>)this.WrappedTable.Fields["Email Document ID"];
+         }
+      }
+
+      /// <summary>
+      /// Email Document Enabled
+      /// </summary>
+      [OriginalNameAttribute("Email Document Enabled")]
+      public FieldReadWrite<System.Boolean> EmailDocumentEnabled
+      {
+         get
+         {
+            return (FieldReadWrite<System.Boolean>)this.WrappedTable.Fields["Email Document Enabled"];
+         }
+      }
+
+      /// <summary>
+      /// Email Message ID
+      /// </summary>
+      [OriginalNameAttribute("Email Message ID")]
+      public FieldReadWrite<System.String> EmailMessageId
+      {
+         get
+         {
+            return (FieldReadWrite<System.String>)this.WrappedTable.Fields["Email Message ID"];
+         }
+      }
+
+      /// <summary>
+      /// Email Document Format
+      /// </summary>
+      [OriginalNameAttribute("Email Document Format")]
+      public FieldReadWrite<System.Int16> EmailDocumentFormat
+      {
+         get
+         {
+            return (FieldReadWrite<System.Int16>)this.WrappedTable.Fields["Email Document Format"];
+         }
+      }
+   }
+}
