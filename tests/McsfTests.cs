@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Tests
+{
+    // Runs MCSF.exe (003_MCSF) as its own process in a fresh temporary folder.
+    public class McsfTests : IDisposable
+    {
+        static readonly string[] Header = { "0", "Microsoft Dynamics GP" };
+        static readonly string[] Mbm = { "7150", "Multi-Batch Management" };
+        static readonly string[] SafePay = { "1235", "Safe Pay" };
+
+        // The three path lines of a dictionary in a section: application, forms, reports.
+        static string[] Paths(string root, string app, string forms, string reports) =>
+            new[] { root + app, root + "Data/" + forms, root + "Data/" + reports };
+        static string[] GpPaths(string root) => Paths(root, "Dynamics.dic", "Forms.dic", "Reports.dic");
+        static string[] MbmPaths(string root) => Paths(root, "MBM.dic", "F7150.dic", "R7150.dic");
+        static string[] SafePayPaths(string root) => Paths(root, "SafePay.dic", "F1235.dic", "R1235.dic");
+
+        const string Win = ":C:Program Files/Microsoft Dynamics/GP/";
+        const string Mac = ":Macintosh HD/Dynamics GP/";
+
+        readonly List<string> folders = new List<string>();
+
+        public void Dispose()
+        {
+            foreach (string folder in folders)
+            {
+                try { Directory.Delete(folder, true); } catch (IOException) { }
+            }
+        }
+
+        [Fact]
+        public void RemovesTheMakersDictionaries()
+        {
+            string dir = NewFolder(File.ReadAllText(MekdicPath()));
+            byte[] original = WriteSetFile(dir);
+
+            var (code, output) = Run(dir, "Dynamics.set");
+
+            Assert.True(code == 0, output);
+            string backup = Assert.Single(Directory.GetFiles(dir, "Dynamics????????_????.set"));
+            Assert.Equal(original, File.ReadAllBytes(backup));
+            string[] expected = new[] { "1" }.Concat(Header)
+                .Concat(new[] { "Windows" }).Concat(GpPaths(Win))
+                .Concat(new[] { "Macintosh" }).Concat(GpPaths(Mac))
+                .ToArray();
+            Assert.Equal(expected, File.ReadAllLines(Path.Combine(dir, "Dynamics.set")));
+        }
+
+        [Fact]
+        public void KeepsTheDictionariesNamedAfterTheSetFile()
+        {
+            string dir = NewFolder(File.ReadAllText(MekdicPath()));
+            WriteSetFile(dir);
+
+            var (code, output) = Run(dir, "Dynamics.set 7150");
+
+            Assert.True(code == 0, output);
+            string[] expected = new[] { "2" }.Concat(Header).Concat(Mbm)
+                .Concat(new[] { "Windows" }).Concat(GpPaths(Win)).Concat(MbmPaths(Win))
+                .Concat(new[] { "Macintosh" }).Concat(GpPaths(Mac)).Concat(MbmPaths(Mac))
+                .ToArray();
+            Assert.Equal(expected, File.ReadAllLines(Path.Combine(dir, "Dynamics.set")));
+        }
+
+        [Fact]
+        public void ReportsErrorsWithExitCodes()
+        {
+            // The set file doesn't exist: exit 2, nothing written.
+            string dir = NewFolder(File.ReadAllText(MekdicPath()));
+            Assert.Equal(2, Run(dir, "Missing.set").Code);
+            Assert.Equal(new[] { "mekdic.xml" }, Directory.GetFiles(dir).Select(Path.GetFileName).ToArray());
+
+            // mekdic.xml missing, then malformed: exit 1 with the ErrorCouldntRead text.
+            foreach (string mekdic in new[] { null, "<ArrayOfGPDictionary><GPDictionary>" })
+            {
+                dir = NewFolder(mekdic);
+                WriteSetFile(dir);
+                var (code, output) = Run(dir, "Dynamics.set");
+                Assert.Equal(1, code);
+                Assert.StartsWith("Couldn't read the file mekdic.xml: ", output);
+            }
+
+            // The first line of the set file is not a count: exit 4.
+            dir = NewFolder(File.ReadAllText(MekdicPath()));
+            File.WriteAllText(Path.Combine(dir, "Dynamics.set"), "Microsoft Dynamics GP\r\n0\r\n");
+            Assert.Equal(4, Run(dir, "Dynamics.set").Code);
+        }
+
+        // A Dynamics.set with GP, Multi-Batch Management and Safe Pay in two sections; returns its bytes.
+        static byte[] WriteSetFile(string dir)
+        {
+            var lines = new List<string> { "# Launch file", "", "3" };
+            lines.AddRange(Header.Concat(Mbm).Concat(SafePay));
+            foreach (var (name, root) in new[] { ("Windows", Win), ("Macintosh", Mac) })
+            {
+                lines.Add(name);
+                lines.AddRange(GpPaths(root));
+                lines.AddRange(MbmPaths(root));
+                lines.AddRange(SafePayPaths(root));
+            }
+            string path = Path.Combine(dir, "Dynamics.set");
+            File.WriteAllText(path, string.Join("\r\n", lines) + "\r\n");
+            return File.ReadAllBytes(path);
+        }
+
+        string NewFolder(string mekdic)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "mcsf-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            folders.Add(dir);
+            if (mekdic != null)
+                File.WriteAllText(Path.Combine(dir, "mekdic.xml"), mekdic);
+            return dir;
+        }
+
+        static (int Code, string Output) Run(string dir, string args)
+        {
+            string exe = Path.Combine(OutputFolder(), "MCSF.exe");
+            bool mono = Environment.OSVersion.Platform == PlatformID.Unix;
+            var info = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + args)
+            {
+                WorkingDirectory = dir,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            using (Process process = Process.Start(info))
+            {
+                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                Assert.True(process.WaitForExit(60000), "MCSF.exe timed out");
+                return (process.ExitCode, output);
+            }
+        }
+
+        static string MekdicPath() => Path.Combine(OutputFolder(), "mekdic.xml");
+
+        // 003_MCSF/.../bin/<Configuration>/net48, with the Configuration of this test assembly (tests/bin/<Configuration>/net48).
+        static string OutputFolder()
+        {
+            var here = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
+            string configuration = here.Parent.Name;
+            DirectoryInfo root = here;
+            while (!File.Exists(Path.Combine(root.FullName, "MultiBatchManagement.slnx")))
+                root = root.Parent ?? throw new DirectoryNotFoundException("MultiBatchManagement.slnx not found above " + here.FullName);
+            return Path.Combine(root.FullName, "003_MCSF", "src", "Projects", "MCSF", "MCSF", "bin", configuration, "net48");
+        }
+    }
+}
