@@ -256,10 +256,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TORRADOR_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["TORRADOR_Setup"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TORRADOR_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TORRADOR_Setup"];
                     }
                 }
                 return this.wrappedTable;
@@ -357,10 +357,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_Tables_Marked_Post_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Tables_Marked_Post_Temp"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Tables_Marked_Post_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Tables_Marked_Post_Temp"];
                     }
                 }
                 return this.wrappedTable;
@@ -423,10 +423,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_Tables_Marked_Print_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Tables_Marked_Print_Temp"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Tables_Marked_Print_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Tables_Marked_Print_Temp"];
                     }
                 }
                 return this.wrappedTable;

@@ -40,11 +40,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Microsoft.Dexterity.Bridge.DexCompatibilityBase.root.Dictionary.Tables["MBPB_Batch_Process_DTL"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["MBPB_Batch_Process_DTL"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Microsoft.Dexterity.Bridge.DexCompatibilityBase.root.Dictionary.Forms[this.formName].Tables["MBPB_Batch_Process_DTL"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["MBPB_Batch_Process_DTL"];
                     }
                 }
                 return this.wrappedTable;

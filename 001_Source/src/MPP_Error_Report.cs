@@ -40,11 +40,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Microsoft.Dexterity.Bridge.DexCompatibilityBase.root.Dictionary.Tables["MPP_Error_Report"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["MPP_Error_Report"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Microsoft.Dexterity.Bridge.DexCompatibilityBase.root.Dictionary.Forms[this.formName].Tables["MPP_Error_Report"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["MPP_Error_Report"];
                     }
                 }
                 return this.wrappedTable;

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["MPP_SafePay_Process"];
+                return root.Dictionary.Procedures["MPP_SafePay_Process"];
             }
         }
         

@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     public void Invoke(FieldReadOnly<short> CoId, MppCompanyBatchesReportTable MppCompanyBatchesReport, ref Field<bool> FSuccess) {
       Argument[] invokeArgs = new Argument[3];
       invokeArgs[0] = base.PrimitiveToArgument<short>(CoId);
-      invokeArgs[1] = MppCompanyBatchesReport.ToArgument();
+      invokeArgs[1] = Table.ToArgument(MppCompanyBatchesReport);
       invokeArgs[2] = base.PrimitiveToArgument<bool>(FSuccess);
       this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
       if ((FSuccess.IsAnchored == false)) {

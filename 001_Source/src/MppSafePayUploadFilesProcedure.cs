@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
     public void Invoke(MppSafePayProcessTempTable MppSafePayProcessTemp) {
       Argument[] invokeArgs = new Argument[1];
-      invokeArgs[0] = MppSafePayProcessTemp.ToArgument();
+      invokeArgs[0] = Table.ToArgument(MppSafePayProcessTemp);
       this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
     }
 

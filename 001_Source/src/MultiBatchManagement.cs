@@ -180,13 +180,13 @@ namespace Microsoft.Dexterity.Applications {
 			}
 			
 			[OriginalNameAttribute("NORVENOR_UIDriver_Mode_Triggers")]
-			public MultiBatchManagementDictionary.NorvenorUiDriverModeTriggersTable NorvenorUiDriverModeTriggers {
-				get { return MultiBatchManagementDictionary.NorvenorUiDriverModeTriggersTable._Instance; }
+			public MultiBatchManagementDictionary.WdcUiDriverModeTriggersTable NorvenorUiDriverModeTriggers {
+				get { return MultiBatchManagementDictionary.WdcUiDriverModeTriggersTable._Instance; }
 			}
 			
 			[OriginalNameAttribute("TORRADOR_Xmit_HashCode_TEMP")]
-			public MultiBatchManagementDictionary.TorradorXmitHashCodeTempTable TorradorXmitHashCodeTemp {
-				get { return MultiBatchManagementDictionary.TorradorXmitHashCodeTempTable._Instance; }
+			public MultiBatchManagementDictionary.MmmXmitHashCodeTempTable TorradorXmitHashCodeTemp {
+				get { return MultiBatchManagementDictionary.MmmXmitHashCodeTempTable._Instance; }
 			}
 			
 			[OriginalNameAttribute("MPP_Bank_Upload_Process_TEMP")]
@@ -195,8 +195,8 @@ namespace Microsoft.Dexterity.Applications {
 			}
 			
 			[OriginalNameAttribute("TORRADOR_Logging_TEMP")]
-			public MultiBatchManagementDictionary.TorradorLoggingTempTable TorradorLoggingTemp {
-				get { return MultiBatchManagementDictionary.TorradorLoggingTempTable._Instance; }
+			public MultiBatchManagementDictionary.MmmLoggingTempTable TorradorLoggingTemp {
+				get { return MultiBatchManagementDictionary.MmmLoggingTempTable._Instance; }
 			}
 			
 			[OriginalNameAttribute("MPP_Company_SETP_4")]

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["OpenProcessObj"];
+                return root.Dictionary.Procedures["OpenProcessObj"];
             }
         }
         

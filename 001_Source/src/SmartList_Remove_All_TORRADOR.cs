@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["SmartList_Remove_All_TORRADOR"];
+                return root.Dictionary.Procedures["SmartList_Remove_All_TORRADOR"];
             }
         }
         

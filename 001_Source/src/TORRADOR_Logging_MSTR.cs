@@ -40,11 +40,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Microsoft.Dexterity.Bridge.DexCompatibilityBase.root.Dictionary.Tables["TORRADOR_Logging_MSTR"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["TORRADOR_Logging_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Microsoft.Dexterity.Bridge.DexCompatibilityBase.root.Dictionary.Forms[this.formName].Tables["TORRADOR_Logging_MSTR"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["TORRADOR_Logging_MSTR"];
                     }
                 }
                 return this.wrappedTable;

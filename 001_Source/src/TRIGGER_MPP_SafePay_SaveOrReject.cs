@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_MPP_SafePay_SaveOrReject"];
+                return root.Dictionary.Procedures["TRIGGER_MPP_SafePay_SaveOrReject"];
             }
         }
         

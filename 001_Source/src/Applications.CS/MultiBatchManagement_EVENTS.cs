@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications {
             public string Invoke(){
                 Argument[] arguments = new Argument[1]; 
                 
-                Field<string> outResult = (Field<string>)null; 
+                Field<string> outResult = (string)null; 
                 
                 arguments[0] = PrimitiveToArgument(outResult);               
                 
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications {
             public string Invoke(FieldReadOnly<string> InBatchNumber, FieldReadOnly<short> InStatus){
                 Argument[] arguments = new Argument[3]; 
                 
-                Field<string> outResult = (Field<string>)null; 
+                Field<string> outResult = (string)null; 
                 
                 arguments[0] = PrimitiveToArgument(outResult);               
                 

@@ -125,112 +125,112 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Batch Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BatchNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Company Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CompanyName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company Name"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Checkbook ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CheckbookId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Checkbook ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Checkbook ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) PaymentType")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalPaymentType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) PaymentType"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) PaymentType"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Document Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> DocumentDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Document Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Document Date"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("GL Posting Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> GlPostingDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["GL Posting Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["GL Posting Date"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Number Of TRX")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> NumberOfTrx {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Number Of TRX"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Number Of TRX"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Batch Total")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> BatchTotal {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Total"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Total"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("MPP_Batch_Status_Desc")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MppBatchStatusDesc {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status_Desc"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status_Desc"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Intercompany ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> IntercompanyId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Intercompany ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Intercompany ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Marked To Process")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MarkedToProcess {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Marked To Process"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Marked To Process"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Company ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> CompanyId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Batch Source")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BatchSource {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Source"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Source"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("MPP_Batch_Status")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> MppBatchStatus {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) VS_Status")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalVsStatus {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Status"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Status"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) ToolTip")]
             public Microsoft.Dexterity.Bridge.PushButton LocalToolTip {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) ToolTip"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) ToolTip"]));
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["AutoBatchEFT"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["AutoBatchEFT"];
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Populate_CompanyBatches"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Populate_CompanyBatches"];
                 }
             }
             
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Populate_CompanyEFTs"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Populate_CompanyEFTs"];
                 }
             }
             

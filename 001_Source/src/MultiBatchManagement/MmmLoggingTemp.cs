@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Tables["MMM_Logging_TEMP"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["MMM_Logging_TEMP"];
 					}
 					else {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Forms[this.formName].Tables["MMM_Logging_TEMP"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["MMM_Logging_TEMP"];
 					}
 				}
 				return this.wrappedTable;

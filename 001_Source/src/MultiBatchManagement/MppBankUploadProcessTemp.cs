@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Tables["MPP_Bank_Upload_Process_TEMP"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["MPP_Bank_Upload_Process_TEMP"];
 					}
 					else {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Forms[this.formName].Tables["MPP_Bank_Upload_Process_TEMP"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["MPP_Bank_Upload_Process_TEMP"];
 					}
 				}
 				return this.wrappedTable;

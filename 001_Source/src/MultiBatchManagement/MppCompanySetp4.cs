@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Tables["MPP_Company_SETP_4"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["MPP_Company_SETP_4"];
 					}
 					else {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Forms[this.formName].Tables["MPP_Company_SETP_4"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["MPP_Company_SETP_4"];
 					}
 				}
 				return this.wrappedTable;

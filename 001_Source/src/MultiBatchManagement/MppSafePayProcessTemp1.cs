@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Tables["MPP_SafePay_Process_TEMP_1"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["MPP_SafePay_Process_TEMP_1"];
 					}
 					else {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.MultiBatchManagement.Dictionary.Forms[this.formName].Tables["MPP_SafePay_Process_TEMP_1"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["MPP_SafePay_Process_TEMP_1"];
 					}
 				}
 				return this.wrappedTable;

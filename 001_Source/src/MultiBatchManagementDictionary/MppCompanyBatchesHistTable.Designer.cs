@@ -35,10 +35,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MPP_CompanyBatches_HIST"];
+                        this.wrappedTable = root.Dictionary.Tables["MPP_CompanyBatches_HIST"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches_HIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches_HIST"];
                     }
                 }
                 return this.wrappedTable;

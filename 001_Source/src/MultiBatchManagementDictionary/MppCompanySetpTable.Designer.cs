@@ -35,10 +35,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MPP_Company_SETP"];
+                        this.wrappedTable = root.Dictionary.Tables["MPP_Company_SETP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MPP_Company_SETP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_Company_SETP"];
                     }
                 }
                 return this.wrappedTable;

@@ -33,10 +33,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.MppAutomationTable.root.Dictionary.Tables["MPP_Automation"];
+						this.wrappedTable = root.Dictionary.Tables["MPP_Automation"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.MppAutomationTable.root.Dictionary.Forms[this.formName].Tables["MPP_Automation"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_Automation"];
 					}
 				}
 				return this.wrappedTable;

@@ -33,10 +33,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.MppCompanyBatchesTable.root.Dictionary.Tables["MPP_CompanyBatches"];
+						this.wrappedTable = root.Dictionary.Tables["MPP_CompanyBatches"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.MppCompanyBatchesTable.root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches"];
 					}
 				}
 				return this.wrappedTable;

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
 	using Microsoft.Dexterity.Bridge;
-	using Dynamics;
 	
 	
 	/// <summary>

@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         /// </summary>
         /// <param name="result">Result</param>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public override void FromResult(Dex.ComponentValueCollection result)
+        public void FromResult(Dex.ComponentValueCollection result)
         {
             _CompositeStruct.NorvenorShowProgressWindow = (bool)result["NORVENOR Show Progress Window"];
             _CompositeStruct.NorvenorShowGpWindows = (bool)result["NORVENOR Show GP Windows"];

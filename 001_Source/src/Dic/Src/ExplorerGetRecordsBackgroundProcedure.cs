@@ -3,9 +3,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using System.ComponentModel.Design;
-    using System.Windows.Forms;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     using Dyn = Microsoft.Dexterity.Applications.Dynamics;
 
     public class ExplorerGetRecordsBackgroundProcedure : ProcedureBase {

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dic = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 {

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 return;
             }
             if (!this.Disposed_) {
-                Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         private FormCommands commands = new FormCommands();
         
         protected MbpbCrossCompanyLookupForm() : 
-                base(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"]) {
+                base(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"]) {
         }
         
         /// <summary>
@@ -116,76 +116,76 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public partial class MainWindow : Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal MainWindow() : 
-                    base(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"]) {
+                    base(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"]) {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Select Button")]
             public Microsoft.Dexterity.Bridge.PushButton SelectButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Select Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Select Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button")]
             public Microsoft.Dexterity.Bridge.PushButton CancelButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Cancel Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Cancel Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Redisplay Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ReturnResult")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalReturnResult {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) ReturnResult"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) ReturnResult"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WhichLookup")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalWhichLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) WhichLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) WhichLookup"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Intercompany ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> IntercompanyId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Intercompany ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Intercompany ID"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Trx Type")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalTrxType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) Trx Type"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) Trx Type"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DDL_CompanyList")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalDdlCompanyList {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) DDL_CompanyList"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) DDL_CompanyList"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Return Column")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalReturnColumn {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) Return Column"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["(L) Return Column"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Sort By"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Windows["Main"].Fields["Sort By"]));
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["OpenWindow"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["OpenWindow"];
                 }
             }
             
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Vendor_Data"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Vendor_Data"];
                 }
             }
             
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["ListView_Create_Columns"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["ListView_Create_Columns"];
                 }
             }
             
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["FindField_Row"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["FindField_Row"];
                 }
             }
             
@@ -671,7 +671,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Class_Data"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Class_Data"];
                 }
             }
             
@@ -754,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_PMTrx_Data"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_PMTrx_Data"];
                 }
             }
             
@@ -847,7 +847,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["FillCompanyList"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["FillCompanyList"];
                 }
             }
             
@@ -930,7 +930,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Checkbook"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Checkbook"];
                 }
             }
             
@@ -1013,7 +1013,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Company"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["Lookup_By_Company"];
                 }
             }
             
@@ -1096,7 +1096,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["MBPB_CrossCompany_Lookup"].Procedures["FindField_Row_PaymentNumber"];
+                    return root.Dictionary.Forms["MBPB_CrossCompany_Lookup"].Procedures["FindField_Row_PaymentNumber"];
                 }
             }
             

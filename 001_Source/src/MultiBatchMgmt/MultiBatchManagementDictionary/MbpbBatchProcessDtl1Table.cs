@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["MBPB_Batch_Process_DTL_1"];
+						this.wrappedTable = root.Dictionary.Tables["MBPB_Batch_Process_DTL_1"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MBPB_Batch_Process_DTL_1"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBPB_Batch_Process_DTL_1"];
 					}
 				}
 				return this.wrappedTable;

@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["MPP_CompanyBatches_3"];
+						this.wrappedTable = root.Dictionary.Tables["MPP_CompanyBatches_3"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches_3"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches_3"];
 					}
 				}
 				return this.wrappedTable;

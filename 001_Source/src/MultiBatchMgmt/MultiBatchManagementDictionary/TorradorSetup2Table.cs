@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["TORRADOR_Setup_2"];
+						this.wrappedTable = root.Dictionary.Tables["TORRADOR_Setup_2"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TORRADOR_Setup_2"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TORRADOR_Setup_2"];
 					}
 				}
 				return this.wrappedTable;

@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                if (null == this.formName)
                {
-                  wrappedTable = this.root.Dictionary.Tables ["syEmailCardDocuments"];
+                  wrappedTable = root.Dictionary.Tables ["syEmailCardDocuments"];
                }
                else
                {
-                  wrappedTable = this.root.Dictionary.Forms [this.formName].Tables ["syEmailCardDocuments"];
+                  wrappedTable = root.Dictionary.Forms [this.formName].Tables ["syEmailCardDocuments"];
                }
             }
             return wrappedTable;

@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                if (null == this.formName)
                {
-                  wrappedTable = this.root.Dictionary.Tables ["syEmailSeriesDocuments"];
+                  wrappedTable = root.Dictionary.Tables ["syEmailSeriesDocuments"];
                }
                else
                {
-                  wrappedTable = this.root.Dictionary.Forms [this.formName].Tables ["syEmailSeriesDocuments"];
+                  wrappedTable = root.Dictionary.Forms [this.formName].Tables ["syEmailSeriesDocuments"];
                }
             }
             return wrappedTable;

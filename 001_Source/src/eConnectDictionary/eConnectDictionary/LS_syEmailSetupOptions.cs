@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                if (null == this.formName)
                {
-                  wrappedTable = this.root.Dictionary.Tables ["syEmailSetupOptions"];
+                  wrappedTable = root.Dictionary.Tables ["syEmailSetupOptions"];
                }
                else
                {
-                  wrappedTable = this.root.Dictionary.Forms [this.formName].Tables ["syEmailSetupOptions"];
+                  wrappedTable = root.Dictionary.Forms [this.formName].Tables ["syEmailSetupOptions"];
                }
             }
             return wrappedTable;

@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                if (null == this.formName)
                {
-                  wrappedTable = this.root.Dictionary.Tables ["sySecurityAssignModAltOperations"];
+                  wrappedTable = root.Dictionary.Tables ["sySecurityAssignModAltOperations"];
                }
                else
                {
-                  wrappedTable = this.root.Dictionary.Forms [this.formName].Tables ["sySecurityAssignModAltOperations"];
+                  wrappedTable = root.Dictionary.Forms [this.formName].Tables ["sySecurityAssignModAltOperations"];
                }
             }
             return wrappedTable;

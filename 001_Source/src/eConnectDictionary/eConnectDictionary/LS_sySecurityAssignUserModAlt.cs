@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                if (null == this.formName)
                {
-                  wrappedTable = this.root.Dictionary.Tables ["sySecurityAssignUserModAlt"];
+                  wrappedTable = root.Dictionary.Tables ["sySecurityAssignUserModAlt"];
                }
                else
                {
-                  wrappedTable = this.root.Dictionary.Forms [this.formName].Tables ["sySecurityAssignUserModAlt"];
+                  wrappedTable = root.Dictionary.Forms [this.formName].Tables ["sySecurityAssignUserModAlt"];
                }
             }
             return wrappedTable;

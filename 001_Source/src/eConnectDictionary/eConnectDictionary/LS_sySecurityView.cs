@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                if (null == this.formName)
                {
-                  wrappedTable = this.root.Dictionary.Tables ["sySecurityView"];
+                  wrappedTable = root.Dictionary.Tables ["sySecurityView"];
                }
                else
                {
-                  wrappedTable = this.root.Dictionary.Forms [this.formName].Tables ["sySecurityView"];
+                  wrappedTable = root.Dictionary.Forms [this.formName].Tables ["sySecurityView"];
                }
             }
             return wrappedTable;

@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <category>Foundation Elements</category>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["Convert_MBPB_Batch_Process_DTL_1"];
+                    return root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["Convert_MBPB_Batch_Process_DTL_1"];
                 }
             }
             
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <category>Foundation Elements</category>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["CreateConvert_MPP_User_Options"];
+                    return root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["CreateConvert_MPP_User_Options"];
                 }
             }
             
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <category>Foundation Elements</category>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["CreateConvert_TORRADOR_Logging_MSTR"];
+                    return root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["CreateConvert_TORRADOR_Logging_MSTR"];
                 }
             }
             
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <category>Foundation Elements</category>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["Convert_Field_MPP_Bank_ID"];
+                    return root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["Convert_Field_MPP_Bank_ID"];
                 }
             }
             
@@ -833,7 +833,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <category>Foundation Elements</category>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["Convert_TORRADOR_Logging_MSTR1"];
+                    return root.Dictionary.Forms["CYVEVIA_TableMaintenance"].Procedures["Convert_TORRADOR_Logging_MSTR1"];
                 }
             }
             

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.DexterityDictionary;
     
     
     [OriginalNameAttribute("MPP_SecurityRoles")]

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System;
-    using Map = Microsoft.Dexterity.Bridge.Map;
     using MultiBatchManagementDictionary = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
 
     public class PmVendorMstrTable : Microsoft.Dexterity.Bridge.TableProxy {

@@ -45,11 +45,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["cmCheckbookEFT"];
+                        this.wrappedTable = root.Dictionary.Tables["cmCheckbookEFT"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["cmCheckbookEFT"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["cmCheckbookEFT"];
                     }
                 }
                 return this.wrappedTable;

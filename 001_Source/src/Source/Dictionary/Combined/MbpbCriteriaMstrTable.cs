@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MBPB_Criteria_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["MBPB_Criteria_MSTR"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MBPB_Criteria_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBPB_Criteria_MSTR"];
                     }
                 }
                 return this.wrappedTable;

@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MPP_Company_SETP_3"];
+                        this.wrappedTable = root.Dictionary.Tables["MPP_Company_SETP_3"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MPP_Company_SETP_3"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_Company_SETP_3"];
                     }
                 }
                 return this.wrappedTable;

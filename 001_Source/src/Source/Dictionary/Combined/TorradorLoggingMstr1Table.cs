@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TORRADOR_Logging_MSTR_1"];
+                        this.wrappedTable = root.Dictionary.Tables["TORRADOR_Logging_MSTR_1"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TORRADOR_Logging_MSTR_1"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TORRADOR_Logging_MSTR_1"];
                     }
                 }
                 return this.wrappedTable;

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications
         public class MppOptionsForm : FormProxy, IDisposable
         {
             protected MppOptionsForm()
-                : base(Dictionary.Forms["MPP_Options"])
+                : base(root.Dictionary.Forms["MPP_Options"])
             {
             }
             MppOptionsForm.MainWindow _Main;
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications
                 if (!Disposed_)
                 {
                     //Form is active
-                    Dictionary.Forms.Remove(Dictionary.Forms["MPP_Options"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["MPP_Options"]);
                     Disposed_ = true;
                     instance = null;
                 }
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications
             public class MainWindow : WindowProxy
             {
                 protected internal MainWindow() :
-                    base(Dictionary.Forms["MPP_Options"].Windows["Main"])
+                    base(root.Dictionary.Forms["MPP_Options"].Windows["Main"])
                 {
                 }
 
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Redisplay Button"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Redisplay Button"]));
                     }
                 }
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<Int16>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) RG_BuildBatches"]));
+                        return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) RG_BuildBatches"]));
                     }
                 }
 
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Print to Printer"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Print to Printer"]));
                     }
                 }
 
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Print to File"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Print to File"]));
                     }
                 }
 
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((SingleSelectList<Int16>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Export File Type"]));
+                        return ((SingleSelectList<Int16>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Export File Type"]));
                     }
                 }
 
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["File Export Name"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["File Export Name"]));
                     }
                 }
 
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) PrintDocument"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) PrintDocument"]));
                     }
                 }
 
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) SendDocument"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) SendDocument"]));
                     }
                 }
 
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) Post EFT Without Pause"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) Post EFT Without Pause"]));
                     }
                 }
 
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) GenerateEFTAfterPost"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) GenerateEFTAfterPost"]));
                     }
                 }
 
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((SingleSelectList<Int16>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) Sort Checks by"]));
+                        return ((SingleSelectList<Int16>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) Sort Checks by"]));
                     }
                 }
 
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Email Address"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Email Address"]));
                     }
                 }
 
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Note Present Button - Toolbar"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Note Present Button - Toolbar"]));
                     }
                 }
 
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Note Absent Button - Toolbar"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Note Absent Button - Toolbar"]));
                     }
                 }
 
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["WindowHelp"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["WindowHelp"]));
                     }
                 }
 
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) CB_UI_DisplayUI"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) CB_UI_DisplayUI"]));
                     }
                 }
 
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) CB_UI_ShowProgress"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) CB_UI_ShowProgress"]));
                     }
                 }
 
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Path Button[1]"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Path Button[1]"]));
                     }
                 }
 
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Save Button"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Save Button"]));
                     }
                 }
 
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Cancel Button"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Cancel Button"]));
                     }
                 }
 
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["User ID"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["User ID"]));
                     }
                 }
 
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Lookup Buttons[1]"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Lookup Buttons[1]"]));
                     }
                 }
 
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MICR_InformationButtons[3]"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MICR_InformationButtons[3]"]));
                     }
                 }
 
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
                     }
                 }
 
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MICR_InformationButtons[2]"]));
+                        return ((PushButton)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MICR_InformationButtons[2]"]));
                     }
                 }
 
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Save Record"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["Save Record"]));
                     }
                 }
 
@@ -505,7 +505,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) EmailReport"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["(L) EmailReport"]));
                     }
                 }
 
@@ -518,7 +518,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["NoteObject"])));
+                        return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["NoteObject"])));
                     }
                 }
 
@@ -531,7 +531,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MPP_SafePayIntegration"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Options"].Windows["Main"].Fields["MPP_SafePayIntegration"]));
                     }
                 }
             }
@@ -599,7 +599,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Procedures["Copy_To_Table"];
+                        return root.Dictionary.Forms["MPP_Options"].Procedures["Copy_To_Table"];
                     }
                 }
 
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Procedures["DefaultRecord"];
+                        return root.Dictionary.Forms["MPP_Options"].Procedures["DefaultRecord"];
                     }
                 }
 
@@ -881,7 +881,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Procedures["OpenWindow"];
+                        return root.Dictionary.Forms["MPP_Options"].Procedures["OpenWindow"];
                     }
                 }
 
@@ -1022,7 +1022,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Procedures["Copy_To_Window"];
+                        return root.Dictionary.Forms["MPP_Options"].Procedures["Copy_To_Window"];
                     }
                 }
 
@@ -1151,7 +1151,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Procedures["Get_UserOptions"];
+                        return root.Dictionary.Forms["MPP_Options"].Procedures["Get_UserOptions"];
                     }
                 }
 
@@ -1342,7 +1342,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["Boolean_To_Integer"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["Boolean_To_Integer"];
                     }
                 }
 
@@ -1517,7 +1517,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["Options_BatchReportPath"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["Options_BatchReportPath"];
                     }
                 }
 
@@ -1704,7 +1704,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["HandleChanges"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["HandleChanges"];
                     }
                 }
 
@@ -1867,7 +1867,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["Integer_To_Boolean"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["Integer_To_Boolean"];
                     }
                 }
 
@@ -2042,7 +2042,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["Options_SAMPLEDATEMSG"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["Options_SAMPLEDATEMSG"];
                     }
                 }
 
@@ -2229,7 +2229,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["AccessToAllUsers"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["AccessToAllUsers"];
                     }
                 }
 
@@ -2392,7 +2392,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["SaveRecord"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["SaveRecord"];
                     }
                 }
 
@@ -2555,7 +2555,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["Options_NOPRINTDIALOGS"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["Options_NOPRINTDIALOGS"];
                     }
                 }
 
@@ -2742,7 +2742,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["SimpleEmail"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["SimpleEmail"];
                     }
                 }
 
@@ -2952,7 +2952,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["___GetEmailServerType"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["___GetEmailServerType"];
                     }
                 }
 
@@ -3115,7 +3115,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["___IsCompanyEmailSetup"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["___IsCompanyEmailSetup"];
                     }
                 }
 
@@ -3278,7 +3278,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return Dictionary.Forms["MPP_Options"].Functions["Test_PrintFilePath"];
+                        return root.Dictionary.Forms["MPP_Options"].Functions["Test_PrintFilePath"];
                     }
                 }
 

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 	using Microsoft.Dexterity.Bridge;
 	using System;
 	using System.Collections.Generic;
-	using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 
 	
 	public partial class CyveviaTableMaintenanceForm : FormProxy, IDisposable

@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["PM_Class_MSTR"];
+						this.wrappedTable = root.Dictionary.Tables["PM_Class_MSTR"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["PM_Class_MSTR"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["PM_Class_MSTR"];
 					}
 				}
 				return this.wrappedTable;

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     using Dict = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
     
     

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     using Dict = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
     
     
@@ -18,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["CompanyExists"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["CompanyExists"];
                 }
             }
             
@@ -131,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["IsCompanyOffline"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["IsCompanyOffline"];
                 }
             }
             
@@ -244,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["IsCompanyOfflineSQL"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["IsCompanyOfflineSQL"];
                 }
             }
             
@@ -357,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["IsUserLoggedIn"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["IsUserLoggedIn"];
                 }
             }
             
@@ -480,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["UserExists"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["UserExists"];
                 }
             }
             
@@ -593,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["UserHasAccessToCompany"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["UserHasAccessToCompany"];
                 }
             }
             
@@ -716,7 +715,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["GetCompanyId"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["GetCompanyId"];
                 }
             }
             
@@ -829,7 +828,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["IsPowerUser"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["IsPowerUser"];
                 }
             }
             
@@ -952,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["ArePostingReportsSetUp"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["ArePostingReportsSetUp"];
                 }
             }
             
@@ -1065,7 +1064,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["IsBatchApprovalRequired"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["IsBatchApprovalRequired"];
                 }
             }
             
@@ -1178,7 +1177,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["IsTestCompany"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["IsTestCompany"];
                 }
             }
             
@@ -1301,7 +1300,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Functions["CheckSecurity"];
+                    return root.Dictionary.Forms["meSystemLib"].Functions["CheckSecurity"];
                 }
             }
             

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     using Dict = Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
     
     
@@ -11,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     public partial class MeSystemLibForm : FormProxy, IDisposable {
         
         protected MeSystemLibForm() : 
-                base(Dict.Dictionary.Forms["meSystemLib"]) {
+                base(root.Dictionary.Forms["meSystemLib"]) {
         }
         
         private static MeSystemLibForm instance;
@@ -34,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 return;
             }
             if ((Disposed_ == false)) {
-                Dict.Dictionary.Forms.Remove(Dict.Dictionary.Forms["meSystemLib"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["meSystemLib"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -92,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Procedures["GetCompanyInfo"];
+                    return root.Dictionary.Forms["meSystemLib"].Procedures["GetCompanyInfo"];
                 }
             }
             
@@ -229,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Procedures["GetUserInfo"];
+                    return root.Dictionary.Forms["meSystemLib"].Procedures["GetUserInfo"];
                 }
             }
             
@@ -385,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Procedures["GetCurrencyInfo"];
+                    return root.Dictionary.Forms["meSystemLib"].Procedures["GetCurrencyInfo"];
                 }
             }
             
@@ -488,7 +487,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Procedures["MCValidateExchangeTableID"];
+                    return root.Dictionary.Forms["meSystemLib"].Procedures["MCValidateExchangeTableID"];
                 }
             }
             
@@ -643,7 +642,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Procedures["MCValidateRateType"];
+                    return root.Dictionary.Forms["meSystemLib"].Procedures["MCValidateRateType"];
                 }
             }
             
@@ -817,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Dictionary.Forms["meSystemLib"].Procedures["GetAlternateModifiedSettings"];
+                    return root.Dictionary.Forms["meSystemLib"].Procedures["GetAlternateModifiedSettings"];
                 }
             }
             

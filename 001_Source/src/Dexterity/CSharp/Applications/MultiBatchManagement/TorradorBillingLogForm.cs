@@ -11,7 +11,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.SystemDictionary;
     
     
     [OriginalNameAttribute("TORRADOR_Billing_Log")]
@@ -708,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             public String Invoke(FieldReadOnly<short> InValue)
             {
                 Argument[] wrapperArgs = new Argument[2];
-                Field<string> OutResult = ((Field<string>)(null));
+                Field<string> OutResult = ((string)(null));
                 wrapperArgs[0] = base.PrimitiveToArgument(((FieldReadOnly<string>)(OutResult)));
                 wrapperArgs[1] = base.PrimitiveToArgument(InValue);
                 this.WrappedScript.Invoke(wrapperArgs);

@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == default(Table))) {
                     if ((this.formName == default(String))) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_Memory"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Memory"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Memory"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Memory"];
                     }
                 }
                 return this.wrappedTable;

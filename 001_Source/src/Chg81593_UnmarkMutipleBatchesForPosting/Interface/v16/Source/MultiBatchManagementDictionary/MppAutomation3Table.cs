@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == default(Table))) {
                     if ((this.formName == default(String))) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MPP_Automation_3"];
+                        this.wrappedTable = root.Dictionary.Tables["MPP_Automation_3"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MPP_Automation_3"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_Automation_3"];
                     }
                 }
                 return this.wrappedTable;

@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 if ((this.wrappedTable == default(Table))) {
                     if ((this.formName == default(String))) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MPP_CompanyBatches_Report"];
+                        this.wrappedTable = root.Dictionary.Tables["MPP_CompanyBatches_Report"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches_Report"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_CompanyBatches_Report"];
                     }
                 }
                 return this.wrappedTable;

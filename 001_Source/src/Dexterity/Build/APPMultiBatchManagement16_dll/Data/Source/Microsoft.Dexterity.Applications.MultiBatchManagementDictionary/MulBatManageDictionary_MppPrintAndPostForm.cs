@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             
             private TorradorLoggingDtlTable _TorradorLoggingDtl;
             
-            private TorradorLoggingTempTable _TorradorLoggingTemp;
+            private MmmLoggingTempTable _TorradorLoggingTemp;
             
             private MppCompanyBatchesReportTable _MppCompanyBatchesReport;
             
@@ -717,10 +717,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// Singleton instance of <see cref="MppPrintAndPostForm.TorradorLoggingTempTable">TORRADOR_Logging_TEMP</see> table.
             /// </summary>
             [OriginalNameAttribute("TORRADOR_Logging_TEMP")]
-            public TorradorLoggingTempTable TorradorLoggingTemp {
+            public MmmLoggingTempTable TorradorLoggingTemp {
                 get {
                     if ((this._TorradorLoggingTemp == null)) {
-                        this._TorradorLoggingTemp = new TorradorLoggingTempTable("MPP_PrintAndPost");
+                        this._TorradorLoggingTemp = new MmmLoggingTempTable("MPP_PrintAndPost");
                     }
                     return this._TorradorLoggingTemp;
                 }

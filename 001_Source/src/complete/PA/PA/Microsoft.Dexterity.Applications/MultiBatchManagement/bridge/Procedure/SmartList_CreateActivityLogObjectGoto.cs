@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
     protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         get {
-          return this.root.Dictionary.Procedures["SmartList_CreateActivityLogObjectGoto"];
+          return root.Dictionary.Procedures["SmartList_CreateActivityLogObjectGoto"];
         }
     }
 

@@ -3,7 +3,6 @@ using System;
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 {
     using System.Runtime.InteropServices;
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
     
     public class MbpbRetrieveCheckbookCriteriaFunction : Microsoft.Dexterity.Bridge.FunctionBase
     {
