@@ -130,6 +130,10 @@ namespace Microsoft.Dexterity.Bridge {
     public class Command {
     }
 
+    /// <summary>
+    /// A window. The host opens it with Open (false when an OpenBeforeOriginal handler cancels) and shows a modal
+    /// dialog on it with ShowModalDialog, which returns the Response the BeforeModalDialog handlers chose (0 for none).
+    /// </summary>
     public class Window : IResource {
         public Window() {
             this.Fields = new BaseNamedCollection<FieldBase>();
@@ -138,6 +142,21 @@ namespace Microsoft.Dexterity.Bridge {
 
         public BaseNamedCollection<FieldBase> Fields { get; private set; }
         public BaseNamedCollection<ScrollingWindow> ScrollingWindows { get; private set; }
+
+        public event CancelEventHandler OpenBeforeOriginal;
+        public event EventHandler<BeforeModalDialogEventArgs> BeforeModalDialog;
+
+        public bool Open() {
+            return Events.Run(this, this.OpenBeforeOriginal, null);
+        }
+
+        public DialogResponse ShowModalDialog(string message) {
+            BeforeModalDialogEventArgs e = new BeforeModalDialogEventArgs(message);
+            if (this.BeforeModalDialog != null) {
+                this.BeforeModalDialog(this, e);
+            }
+            return e.Response;
+        }
 
         void IResource.Anchor(DictionaryRoot root, string fullName) {
             this.Fields.Anchor(root, fullName + ".");
