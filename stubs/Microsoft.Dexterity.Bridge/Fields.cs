@@ -154,20 +154,22 @@ namespace Microsoft.Dexterity.Bridge {
         }
 
         public void RunValidate() {
-            this.validate = false;
-            Events.Run(this, this.ValidateBeforeOriginal, this.ValidateAfterOriginal);
+            this.Validate();
         }
 
         public void ForceValidate(bool force) {
             this.validate = force;
         }
 
+        /// <summary>Runs the validation; the field stays to be validated when a handler refuses it.</summary>
+        bool Validate() {
+            this.validate = !Events.Run(this, this.ValidateBeforeOriginal, this.ValidateAfterOriginal);
+            return !this.validate;
+        }
+
         internal override bool Leave() {
-            if (this.validate) {
-                this.validate = false;
-                if (!Events.Run(this, this.ValidateBeforeOriginal, this.ValidateAfterOriginal)) {
-                    return false;
-                }
+            if (this.validate && !this.Validate()) {
+                return false;
             }
             if (!Events.Run(this, this.LeaveBeforeOriginal, this.LeaveAfterOriginal)) {
                 return false;

@@ -1,4 +1,6 @@
 // Stand-in for the naming helpers of Microsoft.Dexterity.Bridge (Dynamics GP's Dexterity runtime): see Runtime.cs.
+[assembly: System.CLSCompliant(true)]
+
 namespace Microsoft.Dexterity.Bridge {
     using System;
     using System.Globalization;

@@ -237,17 +237,24 @@ namespace Microsoft.Dexterity.Bridge {
 
     /// <summary>A table buffer: a set of typed fields.</summary>
     public class Table : IResource {
+        DictionaryRoot root;
+        string fullName;
+        int clones;
+
         public Table() {
             this.Fields = new BaseNamedCollection<FieldBase>();
         }
 
         public BaseNamedCollection<FieldBase> Fields { get; private set; }
 
-        /// <summary>An independent copy of the buffer.</summary>
+        /// <summary>An independent copy of the buffer: another buffer of the same table.</summary>
         public Table Clone() {
             Table copy = new Table();
             foreach (KeyValuePair<string, FieldBase> field in this.Fields.Items) {
                 copy.Fields.Add(field.Key, field.Value.Copy());
+            }
+            if (this.root != null) {
+                ((IResource)copy).Anchor(this.root, this.fullName + "#" + ++this.clones);
             }
             return copy;
         }
@@ -264,6 +271,8 @@ namespace Microsoft.Dexterity.Bridge {
         }
 
         void IResource.Anchor(DictionaryRoot root, string fullName) {
+            this.root = root;
+            this.fullName = fullName;
             this.Fields.Anchor(root, fullName + ".");
         }
     }
