@@ -56,7 +56,7 @@ namespace Zalvario.MultiBatchManagement
 		{
 			get
 			{
-				Boolean retVal = Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.WdcUiDriverRunning.Value && (Boolean)Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.MppProcessing;
+				Boolean retVal = Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.NorvenorUiDriverRunning.Value && (Boolean)Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.MppProcessing;
 				// Enable this to simulate batch processing in the greater GP environment
 				string simMode = string.Empty;
 				try
