@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using Microsoft.Dexterity.Bridge;
 using Xunit;
@@ -9,21 +8,11 @@ using Zalvario.MultiBatchManagement;
 namespace Tests
 {
     // The GP add-in (002) as the host stand-in Dynamics.exe loads it: each job runs the host as its own process.
-    public class AddInTests : IDisposable
+    public class AddInTests : ProgramTests
     {
         const string Finished = "Only one finished document can be recorded. Please enter the rest as open documents.";
         const string NoVoid = "Option not permitted. User does not have permission to void. Call your system administrator.";
         const string VoidPayment = "Void the payment and reset the application?";
-
-        readonly List<string> folders = new List<string>();
-
-        public void Dispose()
-        {
-            foreach (string folder in folders)
-            {
-                try { Directory.Delete(folder, true); } catch (IOException) { }
-            }
-        }
 
         [Fact]
         public void DuringARunCmEftDialogsGetTheListedMessagesButton()
@@ -88,8 +77,7 @@ namespace Tests
         // A copy of the host's folder with the given appSettings turned TRUE in Dynamics.exe.config.
         string CopyHost(params string[] keys)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "gp-" + Guid.NewGuid().ToString("N"));
-            folders.Add(dir);
+            string dir = NewFolder();
             string source = HostFolder();
             foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
             {
@@ -108,32 +96,11 @@ namespace Tests
         // Runs Dynamics.exe in the given folder; returns its output, trimmed; fails on a non-zero exit code.
         static string Run(string dir, params string[] args)
         {
-            string exe = Path.Combine(dir, "Dynamics.exe");
-            string line = "\"" + string.Join("\" \"", args) + "\"";
-            bool mono = Environment.OSVersion.Platform == PlatformID.Unix;
-            var info = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + line)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            };
-            using (Process process = Process.Start(info))
-            {
-                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
-                Assert.True(process.WaitForExit(60000), "Dynamics.exe timed out");
-                Assert.True(process.ExitCode == 0, output);
-                return output.Trim();
-            }
+            var (code, output) = RunProgram(Path.Combine(dir, "Dynamics.exe"), "\"" + string.Join("\" \"", args) + "\"", dir);
+            Assert.True(code == 0, output);
+            return output.Trim();
         }
 
-        // stubs/Dynamics/bin/<Configuration>/net48, with the Configuration of this test assembly (tests/bin/<Configuration>/net48).
-        static string HostFolder()
-        {
-            var here = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
-            DirectoryInfo root = here;
-            while (!File.Exists(Path.Combine(root.FullName, "MultiBatchManagement.slnx")))
-                root = root.Parent ?? throw new DirectoryNotFoundException("MultiBatchManagement.slnx not found above " + here.FullName);
-            return Path.Combine(root.FullName, "stubs", "Dynamics", "bin", here.Parent.Name, "net48");
-        }
+        static string HostFolder() => OutputFolder("stubs", "Dynamics");
     }
 }

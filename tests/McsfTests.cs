@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -8,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     // Runs MCSF.exe (003_MCSF) as its own process in a fresh temporary folder.
-    public class McsfTests : IDisposable
+    public class McsfTests : ProgramTests
     {
         static readonly string[] Header = { "0", "Microsoft Dynamics GP" };
         static readonly string[] Mbm = { "7150", "Multi-Batch Management" };
@@ -23,16 +22,6 @@ namespace Tests
 
         const string Win = ":C:Program Files/Microsoft Dynamics/GP/";
         const string Mac = ":Macintosh HD/Dynamics GP/";
-
-        readonly List<string> folders = new List<string>();
-
-        public void Dispose()
-        {
-            foreach (string folder in folders)
-            {
-                try { Directory.Delete(folder, true); } catch (IOException) { }
-            }
-        }
 
         [Fact]
         public void RemovesTheMakersDictionaries()
@@ -111,44 +100,17 @@ namespace Tests
 
         string NewFolder(string mekdic)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "mcsf-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            folders.Add(dir);
+            string dir = NewFolder();
             if (mekdic != null)
                 File.WriteAllText(Path.Combine(dir, "mekdic.xml"), mekdic);
             return dir;
         }
 
-        static (int Code, string Output) Run(string dir, string args)
-        {
-            string exe = Path.Combine(OutputFolder(), "MCSF.exe");
-            bool mono = Environment.OSVersion.Platform == PlatformID.Unix;
-            var info = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + args)
-            {
-                WorkingDirectory = dir,
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            };
-            using (Process process = Process.Start(info))
-            {
-                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
-                Assert.True(process.WaitForExit(60000), "MCSF.exe timed out");
-                return (process.ExitCode, output);
-            }
-        }
+        static (int Code, string Output) Run(string dir, string args) =>
+            RunProgram(Path.Combine(McsfFolder(), "MCSF.exe"), args, dir);
 
-        static string MekdicPath() => Path.Combine(OutputFolder(), "mekdic.xml");
+        static string MekdicPath() => Path.Combine(McsfFolder(), "mekdic.xml");
 
-        // 003_MCSF/.../bin/<Configuration>/net48, with the Configuration of this test assembly (tests/bin/<Configuration>/net48).
-        static string OutputFolder()
-        {
-            var here = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
-            string configuration = here.Parent.Name;
-            DirectoryInfo root = here;
-            while (!File.Exists(Path.Combine(root.FullName, "MultiBatchManagement.slnx")))
-                root = root.Parent ?? throw new DirectoryNotFoundException("MultiBatchManagement.slnx not found above " + here.FullName);
-            return Path.Combine(root.FullName, "003_MCSF", "src", "Projects", "MCSF", "MCSF", "bin", configuration, "net48");
-        }
+        static string McsfFolder() => OutputFolder("003_MCSF", "src", "Projects", "MCSF", "MCSF");
     }
 }
