@@ -18,17 +18,24 @@ namespace Microsoft.Dexterity.Bridge {
     public class DictionaryRoot {
         static readonly Dictionary<int, DictionaryRoot> loaded = new Dictionary<int, DictionaryRoot>();
         readonly DictionaryRoot dictionary;
-        readonly Dictionary<string, FieldBase> handles = new Dictionary<string, FieldBase>();
-        readonly BaseNamedCollection<DictionaryForm> forms = new BaseNamedCollection<DictionaryForm>();
-        readonly BaseNamedCollection<Script> procedures = new BaseNamedCollection<Script>();
-        readonly BaseNamedCollection<Script> functions = new BaseNamedCollection<Script>();
-        readonly BaseNamedCollection<Table> tables = new BaseNamedCollection<Table>();
-        readonly BaseNamedCollection<FieldBase> globals = new BaseNamedCollection<FieldBase>();
+        Dictionary<string, FieldBase> handles;
+        BaseNamedCollection<DictionaryForm> forms;
+        BaseNamedCollection<Script> procedures;
+        BaseNamedCollection<Script> functions;
+        BaseNamedCollection<Table> tables;
+        BaseNamedCollection<FieldBase> globals;
 
+        /// <summary>The first one made for a product holds its contents; the others reach them.</summary>
         public DictionaryRoot(int productId, bool option) {
             this.ProductId = (short)productId;
             if (!loaded.TryGetValue(productId, out this.dictionary)) {
                 loaded.Add(productId, this.dictionary = this);
+                this.handles = new Dictionary<string, FieldBase>();
+                this.forms = new BaseNamedCollection<DictionaryForm>();
+                this.procedures = new BaseNamedCollection<Script>();
+                this.functions = new BaseNamedCollection<Script>();
+                this.tables = new BaseNamedCollection<Table>();
+                this.globals = new BaseNamedCollection<FieldBase>();
                 this.forms.Anchor(this, "");
                 this.tables.Anchor(this, "");
                 this.globals.Anchor(this, "");
@@ -50,13 +57,14 @@ namespace Microsoft.Dexterity.Bridge {
             this.dictionary.handles[fullName] = field;
         }
 
-        /// <summary>The field an Argument's Handle names.</summary>
-        internal FieldBase Find(string fullName) {
+        /// <summary>The field an Argument's Handle names in a product's dictionary.</summary>
+        internal static FieldBase Find(short productId, string fullName) {
+            DictionaryRoot dictionary;
             FieldBase field;
-            if (this.dictionary.handles.TryGetValue(fullName, out field)) {
+            if (loaded.TryGetValue(productId, out dictionary) && dictionary.handles.TryGetValue(fullName, out field)) {
                 return field;
             }
-            throw new KeyNotFoundException(string.Format("Unknown resource '{0}' in dictionary {1}.", fullName, this.ProductId));
+            throw new KeyNotFoundException(string.Format("Unknown resource '{0}' in dictionary {1}.", fullName, productId));
         }
     }
 

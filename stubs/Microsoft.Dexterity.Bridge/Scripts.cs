@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Bridge {
         public short ProductId { get; set; }
 
         FieldBase Field {
-            get { return this.field ?? (this.Handle == null ? null : new DictionaryRoot(this.ProductId, false).Find(this.Handle)); }
+            get { return this.field ?? (this.Handle == null ? null : DictionaryRoot.Find(this.ProductId, this.Handle)); }
         }
     }
 
