@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         args[2] = PrimitiveToArgument(IProductName);
         args[3] = PrimitiveToArgument(IoIndex);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!IoIndex.IsAnchored){
+                if ((object)IoIndex != null && !IoIndex.IsAnchored){
                     IoIndex.Value = ((int)(args[3].Value));
                 }
             }
@@ -358,7 +358,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 FieldReadOnly<System.String> arg2 = IProductName;
                 Field<System.Int32> arg3 = IoIndex.HasValue ? (Field<System.Int32>)IoIndex.Value : null;
                 Invoke(arg0, arg1, arg2, ref arg3);
-                IoIndex = (System.Int32)arg3;
+                if ((object)arg3 != null) {
+                    IoIndex = (System.Int32)arg3;
+                }
             }
         }
 
