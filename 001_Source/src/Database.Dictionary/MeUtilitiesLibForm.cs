@@ -1118,7 +1118,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             public string Invoke([Optional()] Nullable<short> CompanyId, [Optional()] out Nullable<short> CurrIndx, [Optional()] out string PurchRateType) {
                 FieldReadOnly<short> tempCompanyId = CompanyId.HasValue ? ((FieldReadOnly<short>)(CompanyId.GetValueOrDefault())) : null;
-                Field<short> tempCurrIndx = null;
+                Field<short> tempCurrIndx = ((short)(0));
                 Field<string> tempPurchRateType = ((string)(string.Empty));
                 string retVal = this.Invoke(tempCompanyId, ref tempCurrIndx, ref tempPurchRateType);
                 CurrIndx = ((short)(tempCurrIndx));
@@ -1912,10 +1912,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 if ((SqlConnMsgs.IsAnchored == false)) {
                     SqlConnMsgs.Value = ((string)(arguments[3].Value));
                 }
-                if ((OioTime.IsAnchored == false)) {
+                if (((OioTime != null) && (OioTime.IsAnchored == false))) {
                     OioTime.Value = ((System.DateTime)(arguments[2].Value));
                 }
-                if ((OioDate.IsAnchored == false)) {
+                if (((OioDate != null) && (OioDate.IsAnchored == false))) {
                     OioDate.Value = ((System.DateTime)(arguments[1].Value));
                 }
                 if ((result.IsAnchored == false)) {
@@ -1929,8 +1929,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Field<DateTime> tempOioTime = OioTime.HasValue ? ((Field<DateTime>)(OioTime.GetValueOrDefault())) : null;
                 Field<string> tempSqlConnMsgs = SqlConnMsgs;
                 string retVal = this.Invoke(ref tempOioDate, ref tempOioTime, ref tempSqlConnMsgs);
-                OioDate = ((DateTime)(tempOioDate));
-                OioTime = ((DateTime)(tempOioTime));
+                OioDate = (tempOioDate == null) ? ((DateTime?)(null)) : ((DateTime)(tempOioDate));
+                OioTime = (tempOioTime == null) ? ((DateTime?)(null)) : ((DateTime)(tempOioTime));
                 SqlConnMsgs = ((string)(tempSqlConnMsgs));
                 return retVal;
             }
