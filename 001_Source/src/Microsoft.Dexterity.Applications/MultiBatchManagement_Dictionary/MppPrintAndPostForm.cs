@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 _args[3] = PrimitiveToArgument(IUserId);
                 _args[4] = PrimitiveToArgument(IoConnection);
                 WrappedScript.Invoke(_args, InvokeOptions.Default);
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(_args[4].Value));
                 } 
                 if ((InvokeResult.IsAnchored == false)) {
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 FieldReadOnly<string> tmpIUserId = IUserId;
                 Field<int> tmpIoConnection = IoConnection.HasValue? ((Field<int>)IoConnection.GetValueOrDefault()):null;
                 bool tmpInvokeReturn = Invoke(tmpIBatch, tmpIDbName, tmpIUserId, ref tmpIoConnection);
-                IoConnection = ((int)(tmpIoConnection));
+                IoConnection = (tmpIoConnection == null) ? ((int?)(null)) : ((int)(tmpIoConnection));
                 return tmpInvokeReturn;
             }
             
