@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 object synchKey) {
             this._CompositeStruct.CurrencyId = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection[@"CurrencyId"] = value;
+                this._ComponentCollection[@"Currency ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 object synchKey) {
             this._CompositeStruct.CurrencyIndex = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection[@"CurrencyIndex"] = value;
+                this._ComponentCollection[@"Currency Index"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -405,7 +405,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 object synchKey) {
             this._CompositeStruct.CurrencySymbol = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection[@"CurrencySymbol"] = value;
+                this._ComponentCollection[@"Currency Symbol"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 object synchKey) {
             this._CompositeStruct.IsoCurrencyCode = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection[@"IsoCurrencyCode"] = value;
+                this._ComponentCollection[@"ISO Currency Code"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 object synchKey) {
             this._CompositeStruct.LongDescription = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection[@"LongDescription"] = value;
+                this._ComponentCollection[@"Long Description"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 object synchKey) {
             this._CompositeStruct.CompanyId = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection[@"CompanyId"] = value;
+                this._ComponentCollection[@"Company ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 object synchKey) {
             this._CompositeStruct.CurrencyAccess = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection[@"CurrencyAccess"] = value;
+                this._ComponentCollection[@"Currency Access"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
