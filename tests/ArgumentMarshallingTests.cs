@@ -55,6 +55,13 @@ namespace Tests
             Assert.Equal(new object[] { 40, null, 4, null }, body);
             Assert.Equal(40, status.Value);
             Assert.Equal(4, again.Value);
+
+            // Through the plain-type overload an omitted optional inout argument stays without a value.
+            Gp.Mbm.Functions.Add("NORVENOR_UIDriver_Status", new Script(args => args[0].Value = args[2].Value == null));
+            int? count = null, max = 9;
+            Assert.True(MultiBatchManagement.Functions.NorvenorUiDriverStatus.Invoke("Posting", ref count, ref max));
+            Assert.Null(count);
+            Assert.Equal(9, max);
         }
 
         [Fact]

@@ -92,10 +92,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             args[2] = PrimitiveToArgument(InCount);
             args[3] = PrimitiveToArgument(InMax);
             WrappedScript.Invoke(args);
-            if ((InMax.IsAnchored == false)) {
+            if (((InMax != null) && (InMax.IsAnchored == false))) {
                 InMax.Value = ((int)(args[3].Value));
             }
-            if ((InCount.IsAnchored == false)) {
+            if (((InCount != null) && (InCount.IsAnchored == false))) {
                 InCount.Value = ((int)(args[2].Value));
             }
             if ((_OutSuccess.IsAnchored == false)) {
@@ -109,8 +109,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             Field<int> _InCount = InCount.HasValue ? ((Field<int>)(InCount.GetValueOrDefault())) : null;
             Field<int> _InMax = InMax.HasValue ? ((Field<int>)(InMax.GetValueOrDefault())) : null;
             bool _result = this.Invoke(_InStatus, ref _InCount, ref _InMax);
-            InCount = ((int)(_InCount));
-            InMax = ((int)(_InMax));
+            InCount = (_InCount != null) ? ((int?)((int)(_InCount))) : InCount;
+            InMax = (_InMax != null) ? ((int?)((int)(_InMax))) : InMax;
             return _result;
         }
         
