@@ -117,8 +117,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 		public override Int32 GetHashCode() {
 			Int32 result = 0;
 			result ^= GlPostingDate.GetHashCode();
-			result ^= BatchSource.GetHashCode();
-			result ^= BatchNumber.GetHashCode();
+			result ^= (BatchSource ?? String.Empty).GetHashCode();
+			result ^= (BatchNumber ?? String.Empty).GetHashCode();
 			result ^= Series.GetHashCode();
 			result ^= MarkedToPost.GetHashCode();
 			result ^= NumberOfTrx.GetHashCode();
@@ -128,12 +128,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			result ^= BatchFrequency.GetHashCode();
 			result ^= RecurringLastPostedDate.GetHashCode();
 			result ^= NumberOfPostings.GetHashCode();
-			result ^= BatchComment.GetHashCode();
+			result ^= (BatchComment ?? String.Empty).GetHashCode();
 			result ^= BreakDownAlloc.GetHashCode();
 			result ^= ChecksPrinted.GetHashCode();
 			result ^= ReverseBatch.GetHashCode();
-			result ^= UserId.GetHashCode();
-			result ^= CheckbookId.GetHashCode();
+			result ^= (UserId ?? String.Empty).GetHashCode();
+			result ^= (CheckbookId ?? String.Empty).GetHashCode();
 			result ^= CheckTotal.GetHashCode();
 			result ^= HasZeroDollarCheck.GetHashCode();
 			result ^= PaymentMethod.GetHashCode();
@@ -141,19 +141,19 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			result ^= BatchErrorMessages1.GetHashCode();
 			result ^= BatchErrorMessages2.GetHashCode();
 			result ^= BatchDate.GetHashCode();
-			result ^= BatchString1.GetHashCode();
-			result ^= BatchString2.GetHashCode();
+			result ^= (BatchString1 ?? String.Empty).GetHashCode();
+			result ^= (BatchString2 ?? String.Empty).GetHashCode();
 			result ^= PostToGl.GetHashCode();
 			result ^= ModifiedDate.GetHashCode();
 			result ^= CreatedDate.GetHashCode();
 			result ^= NoteIndex.GetHashCode();
-			result ^= CurrencyId.GetHashCode();
+			result ^= (CurrencyId ?? String.Empty).GetHashCode();
 			result ^= BatchStatus.GetHashCode();
 			result ^= ControlTrxCount.GetHashCode();
 			result ^= ControlTotal.GetHashCode();
 			result ^= Approval.GetHashCode();
 			result ^= ApprovalDate.GetHashCode();
-			result ^= ApprovalUserId.GetHashCode();
+			result ^= (ApprovalUserId ?? String.Empty).GetHashCode();
 			result ^= Origin.GetHashCode();
 			result ^= Time.GetHashCode();
 			result ^= WorkflowApprovalStatus.GetHashCode();
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			result ^= TorradorPosted.GetHashCode();
 			result ^= TorradorPrinted.GetHashCode();
 			result ^= TorradorTestBatch.GetHashCode();
-			result ^= TorradorLogSecurityCode.GetHashCode();
+			result ^= (TorradorLogSecurityCode ?? String.Empty).GetHashCode();
 			return result;
 		}
 
