@@ -12,6 +12,7 @@ namespace Tests
         static readonly string[] Header = { "0", "Microsoft Dynamics GP" };
         static readonly string[] Mbm = { "7150", "Multi-Batch Management" };
         static readonly string[] SafePay = { "1235", "Safe Pay" };
+        static readonly string[] MassPay = { "3830", "Mass Payments" };
 
         // The three path lines of a dictionary in a section: application, forms, reports.
         static string[] Paths(string root, string app, string forms, string reports) =>
@@ -19,6 +20,7 @@ namespace Tests
         static string[] GpPaths(string root) => Paths(root, "Dynamics.dic", "Forms.dic", "Reports.dic");
         static string[] MbmPaths(string root) => Paths(root, "MBM.dic", "F7150.dic", "R7150.dic");
         static string[] SafePayPaths(string root) => Paths(root, "SafePay.dic", "F1235.dic", "R1235.dic");
+        static string[] MassPayPaths(string root) => Paths(root, "MassPay.dic", "F3830.dic", "R3830.dic");
 
         const string Win = ":C:Program Files/Microsoft Dynamics/GP/";
         const string Mac = ":Macintosh HD/Dynamics GP/";
@@ -27,7 +29,7 @@ namespace Tests
         public void RemovesTheMakersDictionaries()
         {
             string dir = NewFolder(File.ReadAllText(MekdicPath()));
-            byte[] original = WriteSetFile(dir);
+            byte[] original = WriteSetFile(Path.Combine(dir, "Dynamics.set"));
 
             var (code, output) = Run(dir, "Dynamics.set");
 
@@ -39,13 +41,23 @@ namespace Tests
                 .Concat(new[] { "Macintosh" }).Concat(GpPaths(Mac))
                 .ToArray();
             Assert.Equal(expected, File.ReadAllLines(Path.Combine(dir, "Dynamics.set")));
+
+            // Another maker's dictionary whose path holds a later fragment ("SPAY" in MassPay.dic) stays.
+            dir = NewFolder(File.ReadAllText(MekdicPath()));
+            WriteSetFile(Path.Combine(dir, "Dynamics.set"), true);
+            Assert.Equal(0, Run(dir, "Dynamics.set").Code);
+            expected = new[] { "2" }.Concat(Header).Concat(MassPay)
+                .Concat(new[] { "Windows" }).Concat(GpPaths(Win)).Concat(MassPayPaths(Win))
+                .Concat(new[] { "Macintosh" }).Concat(GpPaths(Mac)).Concat(MassPayPaths(Mac))
+                .ToArray();
+            Assert.Equal(expected, File.ReadAllLines(Path.Combine(dir, "Dynamics.set")));
         }
 
         [Fact]
         public void KeepsTheDictionariesNamedAfterTheSetFile()
         {
             string dir = NewFolder(File.ReadAllText(MekdicPath()));
-            WriteSetFile(dir);
+            WriteSetFile(Path.Combine(dir, "Dynamics.set"));
 
             var (code, output) = Run(dir, "Dynamics.set 7150");
 
@@ -55,6 +67,15 @@ namespace Tests
                 .Concat(new[] { "Macintosh" }).Concat(GpPaths(Mac)).Concat(MbmPaths(Mac))
                 .ToArray();
             Assert.Equal(expected, File.ReadAllLines(Path.Combine(dir, "Dynamics.set")));
+
+            // Given only IDs, it keeps them in the set file it finds by itself: <parent of its folder>\Dynamics.set.
+            string tool = Directory.CreateDirectory(Path.Combine(dir, "GP", "MCSF")).FullName;
+            foreach (string file in Directory.GetFiles(McsfFolder()))
+                File.Copy(file, Path.Combine(tool, Path.GetFileName(file)));
+            string setFile = Path.Combine(dir, "GP") + "\\Dynamics.set";
+            WriteSetFile(setFile);
+            Assert.Equal(0, RunProgram(Path.Combine(tool, "MCSF.exe"), "7150", tool).Code);
+            Assert.Equal(expected, File.ReadAllLines(setFile));
         }
 
         [Fact]
@@ -69,7 +90,7 @@ namespace Tests
             foreach (string mekdic in new[] { null, "<ArrayOfGPDictionary><GPDictionary>" })
             {
                 dir = NewFolder(mekdic);
-                WriteSetFile(dir);
+                WriteSetFile(Path.Combine(dir, "Dynamics.set"));
                 var (code, output) = Run(dir, "Dynamics.set");
                 Assert.Equal(1, code);
                 Assert.StartsWith("Couldn't read the file mekdic.xml: ", output);
@@ -81,19 +102,19 @@ namespace Tests
             Assert.Equal(4, Run(dir, "Dynamics.set").Code);
         }
 
-        // A Dynamics.set with GP, Multi-Batch Management and Safe Pay in two sections; returns its bytes.
-        static byte[] WriteSetFile(string dir)
+        // A Dynamics.set with GP, Multi-Batch Management and Safe Pay (and Mass Payments) in two sections; returns its bytes.
+        static byte[] WriteSetFile(string path, bool massPay = false)
         {
-            var lines = new List<string> { "# Launch file", "", "3" };
-            lines.AddRange(Header.Concat(Mbm).Concat(SafePay));
+            var lines = new List<string> { "# Launch file", "", massPay ? "4" : "3" };
+            lines.AddRange(Header.Concat(Mbm).Concat(SafePay).Concat(massPay ? MassPay : new string[0]));
             foreach (var (name, root) in new[] { ("Windows", Win), ("Macintosh", Mac) })
             {
                 lines.Add(name);
                 lines.AddRange(GpPaths(root));
                 lines.AddRange(MbmPaths(root));
                 lines.AddRange(SafePayPaths(root));
+                lines.AddRange(massPay ? MassPayPaths(root) : new string[0]);
             }
-            string path = Path.Combine(dir, "Dynamics.set");
             File.WriteAllText(path, string.Join("\r\n", lines) + "\r\n");
             return File.ReadAllBytes(path);
         }

@@ -70,7 +70,7 @@ namespace MCSF
                 Console.WriteLine(string.Format(appCulture, Resources.ErrorCouldntRead, mekDicFile, ex.Message));
                 System.Environment.Exit((int)ExitCode.InvalidMEKDicFile);
             }
-            for (int i = 1; i < args.Length; i++)
+            for (int i = (args.Length != 0 && File.Exists(args[0])) ? 1 : 0; i < args.Length; i++)
             {
                 if (rDictionaries.Exists(x => x.dictionaryID.ToString(appCulture) == args[i]))
                 {
@@ -132,7 +132,7 @@ namespace MCSF
                             {
                                 //This is the proper dictionary.
                                 section.sectionDictionaries.Remove(sectionFile);
-                                continue;
+                                break;
                             }
                             else
                             {
