@@ -109,6 +109,11 @@ namespace Tests
             Assert.Equal("ops", data.UserId);
             Assert.Equal("sa@example.com", MultiBatchManagement.Globals.TorradorUserOptions.EmailAddress.Value);
             Assert.Equal(new[] { "ops@example.com", "sa@example.com" }, seen);
+
+            // A trigger that changes a component before the script runs changes what the script reads.
+            MultiBatchManagement.Forms.MppOptions.Procedures.GetUserOptions.InvokeBeforeOriginal += (sender, e) => e.inoutParam1.UserId.Value = "night";
+            MultiBatchManagement.Forms.MppOptions.Procedures.GetUserOptions.Invoke(ref data);
+            Assert.Equal("night@example.com", data.EmailAddress);
         }
 
         [Fact]

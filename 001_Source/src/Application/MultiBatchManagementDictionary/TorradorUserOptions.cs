@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["UserId"] = value;
+                _ComponentCollection["User ID"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["TorradorBuildBatchRg"] = value;
+                _ComponentCollection["TORRADOR_BuildBatch_RG"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["PrintToPrinter"] = value;
+                _ComponentCollection["Print to Printer"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["PrintToFile"] = value;
+                _ComponentCollection["Print to File"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ExportFileType"] = value;
+                _ComponentCollection["Export File Type"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["FileExportName"] = value;
+                _ComponentCollection["File Export Name"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["TorradorEmailReport"] = value;
+                _ComponentCollection["TORRADOR_EmailReport"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["EmailAddress"] = value;
+                _ComponentCollection["Email Address"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MppPrintEft"] = value;
+                _ComponentCollection["MPP_PrintEFT"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MppSendEft"] = value;
+                _ComponentCollection["MPP_SendEFT"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MppPostEftAfterPrint"] = value;
+                _ComponentCollection["MPP_Post_EFT_After_Print"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["TorradorGenerateEftAfterPosting"] = value;
+                _ComponentCollection["TORRADOR_GenerateEFT_AfterPosting"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MppSafePayIntegration"] = value;
+                _ComponentCollection["MPP_SafePayIntegration"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["SortChecksBy"] = value;
+                _ComponentCollection["Sort Checks By"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["NorvenorShowGpWindows"] = value;
+                _ComponentCollection["NORVENOR Show GP Windows"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["NorvenorShowProgressWindow"] = value;
+                _ComponentCollection["NORVENOR Show Progress Window"] = value;
             }
 
             this.synchronize(_CompositeStruct);

@@ -547,63 +547,63 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_ProductId(System.Int16 value, Object synchKey) {
             _CompositeStruct.ProductId = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["ProductId"] = value;
+                _ComponentCollection["Product ID"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_ProductName(System.String value, Object synchKey) {
             _CompositeStruct.ProductName = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["ProductName"] = value;
+                _ComponentCollection["Product Name"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_CompanyId(System.Int16 value, Object synchKey) {
             _CompositeStruct.CompanyId = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["CompanyId"] = value;
+                _ComponentCollection["Company ID"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_IsInstalled(System.Boolean value, Object synchKey) {
             _CompositeStruct.IsInstalled = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["IsInstalled"] = value;
+                _ComponentCollection["Is Installed"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_IsRegistered(System.Boolean value, Object synchKey) {
             _CompositeStruct.IsRegistered = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["IsRegistered"] = value;
+                _ComponentCollection["Is Registered"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_IsModuleSetup(System.Boolean value, Object synchKey) {
             _CompositeStruct.IsModuleSetup = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["IsModuleSetup"] = value;
+                _ComponentCollection["Is Module Setup"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_RequireBatchApproval(System.Boolean value, Object synchKey) {
             _CompositeStruct.RequireBatchApproval = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["RequireBatchApproval"] = value;
+                _ComponentCollection["Require Batch Approval"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_ArePostingJournalsSetUp(System.Boolean value, Object synchKey) {
             _CompositeStruct.ArePostingJournalsSetUp = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["ArePostingJournalsSetUp"] = value;
+                _ComponentCollection["Are Posting Journals Set Up"] = value;
             synchronize(_CompositeStruct);
         }
 
         internal void synchronize_StatusMessage(System.String value, Object synchKey) {
             _CompositeStruct.StatusMessage = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["StatusMessage"] = value;
+                _ComponentCollection["Status Message"] = value;
             synchronize(_CompositeStruct);
         }
 

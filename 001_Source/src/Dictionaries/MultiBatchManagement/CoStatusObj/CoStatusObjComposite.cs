@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.CompanyId = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["CompanyId"] = value;
+                _ComponentCollection["Company ID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.CompanyName = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["CompanyName"] = value;
+                _ComponentCollection["Company Name"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.IntercompanyId = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["IntercompanyId"] = value;
+                _ComponentCollection["Intercompany ID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.CompanyExists = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["CompanyExists"] = value;
+                _ComponentCollection["Company Exists"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.CompanyOffline = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["CompanyOffline"] = value;
+                _ComponentCollection["Company Offline"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.CompanyOfflineSql = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["CompanyOfflineSql"] = value;
+                _ComponentCollection["Company Offline SQL"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.DataPathname = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["DataPathname"] = value;
+                _ComponentCollection["Data Pathname"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.ArePostingJournalsSetUp = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["ArePostingJournalsSetUp"] = value;
+                _ComponentCollection["Are Posting Journals Set Up"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.RequireBatchApproval = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["RequireBatchApproval"] = value;
+                _ComponentCollection["Require Batch Approval"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.StatusMessage = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["StatusMessage"] = value;
+                _ComponentCollection["Status Message"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.TorradorTestCompany = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["TorradorTestCompany"] = value;
+                _ComponentCollection["TORRADOR_Test_Company"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             _CompositeStruct.KeyNumber = value;
             if ((object)_ComponentCollection != null)
             {
-                _ComponentCollection["KeyNumber"] = value;
+                _ComponentCollection["Key Number"] = value;
             }
             synchronize(_CompositeStruct);
         }

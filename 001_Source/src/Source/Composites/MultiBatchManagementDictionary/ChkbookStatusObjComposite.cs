@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.CheckbookId = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["CheckbookId"] = value;
+				_ComponentCollection["Checkbook ID"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.CheckbookExists = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["CheckbookExists"] = value;
+				_ComponentCollection["Checkbook Exists"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.CheckbookActive = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["CheckbookActive"] = value;
+				_ComponentCollection["Checkbook Active"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.BankId = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["BankId"] = value;
+				_ComponentCollection["Bank ID"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.BankName = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["BankName"] = value;
+				_ComponentCollection["Bank Name"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.CurrencyId = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["CurrencyId"] = value;
+				_ComponentCollection["Currency ID"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.CurrencyIndex = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["CurrencyIndex"] = value;
+				_ComponentCollection["Currency Index"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.EftEnabled = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["EftEnabled"] = value;
+				_ComponentCollection["EFT Enabled"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsEftFormatSet = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsEftFormatSet"] = value;
+				_ComponentCollection["Is EFT Format Set"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.EftPmServClassAll = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["EftPmServClassAll"] = value;
+				_ComponentCollection["EFT PM ServClass All"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsEftFilePathSet = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsEftFilePathSet"] = value;
+				_ComponentCollection["Is EFT File Path Set"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsEftFilePathValid = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsEftFilePathValid"] = value;
+				_ComponentCollection["Is EFT File Path Valid"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.DomesticPaymentsFile = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["DomesticPaymentsFile"] = value;
+				_ComponentCollection["Domestic Payments File"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsMicrEnabled = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsMicrEnabled"] = value;
+				_ComponentCollection["Is MICR Enabled"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsCfgEnabled = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsCfgEnabled"] = value;
+				_ComponentCollection["Is CFG Enabled"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsSafepayEnabled = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsSafepayEnabled"] = value;
+				_ComponentCollection["Is Safepay Enabled"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.MppSafePayUploadId = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["MppSafePayUploadId"] = value;
+				_ComponentCollection["MPP_SafePay_Upload_ID"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.SafepayBankId = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["SafepayBankId"] = value;
+				_ComponentCollection["Safepay Bank ID"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsSafepayOutputFileSet = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsSafepayOutputFileSet"] = value;
+				_ComponentCollection["Is Safepay Output File Set"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsOutputFilepathValid = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsOutputFilepathValid"] = value;
+				_ComponentCollection["Is Output Filepath Valid"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.SafepayOutputFile = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["SafepayOutputFile"] = value;
+				_ComponentCollection["Safepay Output File"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsCommLinkEnabled = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsCommLinkEnabled"] = value;
+				_ComponentCollection["Is CommLink Enabled"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.IsCommLinkFilepathValid = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["IsCommLinkFilepathValid"] = value;
+				_ComponentCollection["Is CommLink Filepath Valid"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.SafepayCommLinkFilepath = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["SafepayCommLinkFilepath"] = value;
+				_ComponentCollection["Safepay CommLink Filepath"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.SafepayIncludeEftTrx = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["SafepayIncludeEftTrx"] = value;
+				_ComponentCollection["Safepay Include EFT Trx"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.SafepayCheckMatchingCode = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["SafepayCheckMatchingCode"] = value;
+				_ComponentCollection["Safepay Check Matching Code"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.SafepayVoidMatchingCode = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["SafepayVoidMatchingCode"] = value;
+				_ComponentCollection["Safepay Void Matching Code"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.SafepayEftMatchingCode = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["SafepayEftMatchingCode"] = value;
+				_ComponentCollection["Safepay EFT Matching Code"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.MppBankId = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["MppBankId"] = value;
+				_ComponentCollection["MPP_Bank_ID"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			_CompositeStruct.StatusMessage = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["StatusMessage"] = value;
+				_ComponentCollection["Status Message"] = value;
 			synchronize(_CompositeStruct);
 		}
 

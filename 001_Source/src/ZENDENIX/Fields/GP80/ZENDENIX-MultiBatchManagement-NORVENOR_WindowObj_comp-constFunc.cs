@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			_CompositeStruct.DictId = value;
 			if (_ComponentCollection != null)
 			{
-			  _ComponentCollection["DictId"] = value;
+			  _ComponentCollection["DictID"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			_CompositeStruct.FormName = value;
 			if (_ComponentCollection != null)
 			{
-			  _ComponentCollection["FormName"] = value;
+			  _ComponentCollection["Form Name"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			_CompositeStruct.WindowName = value;
 			if (_ComponentCollection != null)
 			{
-			  _ComponentCollection["WindowName"] = value;
+			  _ComponentCollection["Window Name"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserIsValid(bool value, object synchKey) {
             _CompositeStruct.UserIsValid = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["UserIsValid"] = value;
+                _ComponentCollection["User Is Valid"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_CompanyIsValid(bool value, object synchKey) {
             _CompositeStruct.CompanyIsValid = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["CompanyIsValid"] = value;
+                _ComponentCollection["Company Is Valid"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_ModuleSetupIsValid(bool value, object synchKey) {
             _CompositeStruct.ModuleSetupIsValid = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["ModuleSetupIsValid"] = value;
+                _ComponentCollection["Module Setup Is Valid"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_BatchIsValid(bool value, object synchKey) {
             _CompositeStruct.BatchIsValid = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["BatchIsValid"] = value;
+                _ComponentCollection["Batch Is Valid"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_StatusCode(string value, object synchKey) {
             _CompositeStruct.StatusCode = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["StatusCode"] = value;
+                _ComponentCollection["Status Code"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_StatusBarString(string value, object synchKey) {
             _CompositeStruct.StatusBarString = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["StatusBarString"] = value;
+                _ComponentCollection["Status Bar String"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_PaymentMethod(short value, object synchKey) {
             _CompositeStruct.PaymentMethod = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["PaymentMethod"] = value;
+                _ComponentCollection["Payment Method"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_RequireBatchApproval(bool value, object synchKey) {
             _CompositeStruct.RequireBatchApproval = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["RequireBatchApproval"] = value;
+                _ComponentCollection["Require Batch Approval"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppOriginalCompanyId(short value, object synchKey) {
             _CompositeStruct.MppOriginalCompanyId = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppOriginalCompanyId"] = value;
+                _ComponentCollection["MPP_Original_Company_ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppOriginalUserId(string value, object synchKey) {
             _CompositeStruct.MppOriginalUserId = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppOriginalUserId"] = value;
+                _ComponentCollection["MPP_Original_User_ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_IntercompanyId(string value, object synchKey) {
             _CompositeStruct.IntercompanyId = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["IntercompanyId"] = value;
+                _ComponentCollection["Intercompany ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_BatchNumber(string value, object synchKey) {
             _CompositeStruct.BatchNumber = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["BatchNumber"] = value;
+                _ComponentCollection["Batch Number"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_BatchSource(string value, object synchKey) {
             _CompositeStruct.BatchSource = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["BatchSource"] = value;
+                _ComponentCollection["Batch Source"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppPrinted(bool value, object synchKey) {
             _CompositeStruct.MppPrinted = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppPrinted"] = value;
+                _ComponentCollection["MPP_Printed"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppPosted(bool value, object synchKey) {
             _CompositeStruct.MppPosted = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppPosted"] = value;
+                _ComponentCollection["MPP_Posted"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppPhase(short value, object synchKey) {
             _CompositeStruct.MppPhase = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppPhase"] = value;
+                _ComponentCollection["MPP_Phase"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_NumberOfTrx(int value, object synchKey) {
             _CompositeStruct.NumberOfTrx = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["NumberOfTrx"] = value;
+                _ComponentCollection["Number Of TRX"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_BatchTotal(decimal value, object synchKey) {
             _CompositeStruct.BatchTotal = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["BatchTotal"] = value;
+                _ComponentCollection["Batch Total"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MarkedToProcess(bool value, object synchKey) {
             _CompositeStruct.MarkedToProcess = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MarkedToProcess"] = value;
+                _ComponentCollection["Marked To Process"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppBatchStatus(short value, object synchKey) {
             _CompositeStruct.MppBatchStatus = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppBatchStatus"] = value;
+                _ComponentCollection["MPP_Batch_Status"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppBatchStatusDesc(string value, object synchKey) {
             _CompositeStruct.MppBatchStatusDesc = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppBatchStatusDesc"] = value;
+                _ComponentCollection["MPP_Batch_Status_Desc"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_CheckbookId(string value, object synchKey) {
             _CompositeStruct.CheckbookId = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["CheckbookId"] = value;
+                _ComponentCollection["Checkbook ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_DocumentDate(System.DateTime value, object synchKey) {
             _CompositeStruct.DocumentDate = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["DocumentDate"] = value;
+                _ComponentCollection["Document Date"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_GlPostingDate(System.DateTime value, object synchKey) {
             _CompositeStruct.GlPostingDate = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["GlPostingDate"] = value;
+                _ComponentCollection["GL Posting Date"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MbpbCriteriaId(string value, object synchKey) {
             _CompositeStruct.MbpbCriteriaId = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MbpbCriteriaId"] = value;
+                _ComponentCollection["MBPB_Criteria_ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_CompanyName(string value, object synchKey) {
             _CompositeStruct.CompanyName = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["CompanyName"] = value;
+                _ComponentCollection["Company Name"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_CompanyId(short value, object synchKey) {
             _CompositeStruct.CompanyId = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["CompanyId"] = value;
+                _ComponentCollection["Company ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppPrintedDate(System.DateTime value, object synchKey) {
             _CompositeStruct.MppPrintedDate = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppPrintedDate"] = value;
+                _ComponentCollection["MPP_Printed_Date"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppPostedDate(System.DateTime value, object synchKey) {
             _CompositeStruct.MppPostedDate = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppPostedDate"] = value;
+                _ComponentCollection["MPP_Posted_Date"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppPrintedUser(string value, object synchKey) {
             _CompositeStruct.MppPrintedUser = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppPrintedUser"] = value;
+                _ComponentCollection["MPP_Printed_User"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppPostedUser(string value, object synchKey) {
             _CompositeStruct.MppPostedUser = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppPostedUser"] = value;
+                _ComponentCollection["MPP_Posted_User"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_MppResultsToPrint(bool value, object synchKey) {
             _CompositeStruct.MppResultsToPrint = value;
             if ((null != _ComponentCollection)) {
-                _ComponentCollection["MppResultsToPrint"] = value;
+                _ComponentCollection["MPP_Results_To_Print"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.GlPostingDate = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["GlPostingDate"] = value;
+            this._ComponentCollection["GL Posting Date"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchSource = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchSource"] = value;
+            this._ComponentCollection["Batch Source"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchNumber = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchNumber"] = value;
+            this._ComponentCollection["Batch Number"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.MarkedToPost = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["MarkedToPost"] = value;
+            this._ComponentCollection["Marked To Post"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.NumberOfTrx = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["NumberOfTrx"] = value;
+            this._ComponentCollection["Number Of TRX"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.RecurringPostings = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["RecurringPostings"] = value;
+            this._ComponentCollection["Recurring Postings"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.DeleteBatch = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["DeleteBatch"] = value;
+            this._ComponentCollection["Delete Batch"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.MiscBatchDaysToIncrement = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["MiscBatchDaysToIncrement"] = value;
+            this._ComponentCollection["Misc Batch Days To Increment"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchFrequency = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchFrequency"] = value;
+            this._ComponentCollection["Batch Frequency"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.RecurringLastPostedDate = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["RecurringLastPostedDate"] = value;
+            this._ComponentCollection["Recurring Last Posted Date"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.NumberOfPostings = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["NumberOfPostings"] = value;
+            this._ComponentCollection["Number of Postings"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchComment = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchComment"] = value;
+            this._ComponentCollection["Batch Comment"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BreakDownAlloc = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BreakDownAlloc"] = value;
+            this._ComponentCollection["Break Down Alloc"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ChecksPrinted = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ChecksPrinted"] = value;
+            this._ComponentCollection["Checks Printed"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ReverseBatch = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ReverseBatch"] = value;
+            this._ComponentCollection["Reverse Batch"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.UserId = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["UserId"] = value;
+            this._ComponentCollection["User ID"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.CheckbookId = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["CheckbookId"] = value;
+            this._ComponentCollection["Checkbook ID"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.CheckTotal = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["CheckTotal"] = value;
+            this._ComponentCollection["Check Total"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.HasZeroDollarCheck = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["HasZeroDollarCheck"] = value;
+            this._ComponentCollection["Has Zero Dollar Check"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.PaymentMethod = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["PaymentMethod"] = value;
+            this._ComponentCollection["Payment Method"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchTotal = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchTotal"] = value;
+            this._ComponentCollection["Batch Total"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchErrorMessages1 = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchErrorMessages1"] = value;
+            this._ComponentCollection["Batch Error Messages 1"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchErrorMessages2 = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchErrorMessages2"] = value;
+            this._ComponentCollection["Batch Error Messages 2"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchDate = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchDate"] = value;
+            this._ComponentCollection["Batch Date"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchString1 = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchString1"] = value;
+            this._ComponentCollection["Batch String 1"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchString2 = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchString2"] = value;
+            this._ComponentCollection["Batch String 2"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.PostToGl = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["PostToGl"] = value;
+            this._ComponentCollection["Post To GL"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ModifiedDate = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ModifiedDate"] = value;
+            this._ComponentCollection["Modified Date"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.CreatedDate = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["CreatedDate"] = value;
+            this._ComponentCollection["Created Date"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.NoteIndex = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["NoteIndex"] = value;
+            this._ComponentCollection["Note Index"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.CurrencyId = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["CurrencyId"] = value;
+            this._ComponentCollection["Currency ID"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.BatchStatus = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["BatchStatus"] = value;
+            this._ComponentCollection["Batch Status"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ControlTrxCount = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ControlTrxCount"] = value;
+            this._ComponentCollection["Control TRX Count"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ControlTotal = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ControlTotal"] = value;
+            this._ComponentCollection["Control Total"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ApprovalDate = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ApprovalDate"] = value;
+            this._ComponentCollection["Approval Date"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ApprovalUserId = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ApprovalUserId"] = value;
+            this._ComponentCollection["Approval User ID"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.WorkflowApprovalStatus = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["WorkflowApprovalStatus"] = value;
+            this._ComponentCollection["Workflow Approval Status"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -567,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.WorkflowPriority = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["WorkflowPriority"] = value;
+            this._ComponentCollection["Workflow Priority"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.WorkflowStatus = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["WorkflowStatus"] = value;
+            this._ComponentCollection["Workflow Status"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.ComputerCheckDocumentDate = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["ComputerCheckDocumentDate"] = value;
+            this._ComponentCollection["Computer Check Document Date"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.TorradorBuilt = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["TorradorBuilt"] = value;
+            this._ComponentCollection["TORRADOR_Built"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.TorradorRequestedApproval = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["TorradorRequestedApproval"] = value;
+            this._ComponentCollection["TORRADOR_Requested_Approval"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -622,7 +622,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.TorradorApproved = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["TorradorApproved"] = value;
+            this._ComponentCollection["TORRADOR_Approved"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.TorradorPosted = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["TorradorPosted"] = value;
+            this._ComponentCollection["TORRADOR_Posted"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.TorradorPrinted = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["TorradorPrinted"] = value;
+            this._ComponentCollection["TORRADOR_Printed"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.TorradorTestBatch = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["TorradorTestBatch"] = value;
+            this._ComponentCollection["TORRADOR_Test_Batch"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
          this._CompositeStruct.TorradorLogSecurityCode = value;
          if ((this._ComponentCollection != null))
          {
-            this._ComponentCollection["TorradorLogSecurityCode"] = value;
+            this._ComponentCollection["TORRADOR_LogSecurityCode"] = value;
          }
          this.synchronize(this._CompositeStruct);
       }

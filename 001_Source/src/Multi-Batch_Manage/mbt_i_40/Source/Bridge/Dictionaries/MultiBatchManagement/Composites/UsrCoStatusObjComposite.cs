@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserId(string value, object synchKey) {
             _CompositeStruct.UserId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserId"] = value;
+                this._ComponentCollection["User ID"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_CompanyId(short value, object synchKey) {
             _CompositeStruct.CompanyId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["CompanyId"] = value;
+                this._ComponentCollection["Company ID"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserName(string value, object synchKey) {
             _CompositeStruct.UserName = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserName"] = value;
+                this._ComponentCollection["User Name"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_CompanyName(string value, object synchKey) {
             _CompositeStruct.CompanyName = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["CompanyName"] = value;
+                this._ComponentCollection["Company Name"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_IntercompanyId(string value, object synchKey) {
             _CompositeStruct.IntercompanyId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["IntercompanyId"] = value;
+                this._ComponentCollection["Intercompany ID"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserExists(bool value, object synchKey) {
             _CompositeStruct.UserExists = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserExists"] = value;
+                this._ComponentCollection["User Exists"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserHasAccess(bool value, object synchKey) {
             _CompositeStruct.UserHasAccess = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserHasAccess"] = value;
+                this._ComponentCollection["User Has Access"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserLoggedIn(bool value, object synchKey) {
             _CompositeStruct.UserLoggedIn = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserLoggedIn"] = value;
+                this._ComponentCollection["User Logged In"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_StatusMessage(string value, object synchKey) {
             _CompositeStruct.StatusMessage = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["StatusMessage"] = value;
+                this._ComponentCollection["Status Message"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_KeyNumber(short value, object synchKey) {
             _CompositeStruct.KeyNumber = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["KeyNumber"] = value;
+                this._ComponentCollection["Key Number"] = value;
             }
             this.synchronize(_CompositeStruct);
         }

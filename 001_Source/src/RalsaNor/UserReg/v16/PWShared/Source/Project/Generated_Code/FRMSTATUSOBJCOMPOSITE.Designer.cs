@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserId(string value, object synchKey) {
             this._CompositeStruct.UserId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserId"] = value;
+                this._ComponentCollection["User ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_ProductId(short value, object synchKey) {
             this._CompositeStruct.ProductId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ProductId"] = value;
+                this._ComponentCollection["Product ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_FormName(string value, object synchKey) {
             this._CompositeStruct.FormName = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["FormName"] = value;
+                this._ComponentCollection["Form Name"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_FormExists(bool value, object synchKey) {
             this._CompositeStruct.FormExists = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["FormExists"] = value;
+                this._ComponentCollection["Form Exists"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -684,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_FormOpen(bool value, object synchKey) {
             this._CompositeStruct.FormOpen = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["FormOpen"] = value;
+                this._ComponentCollection["Form Open"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -692,7 +692,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_FormIsOriginal(bool value, object synchKey) {
             this._CompositeStruct.FormIsOriginal = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["FormIsOriginal"] = value;
+                this._ComponentCollection["Form Is Original"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserHasAccess(bool value, object synchKey) {
             this._CompositeStruct.UserHasAccess = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserHasAccess"] = value;
+                this._ComponentCollection["User Has Access"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_FormIsAlternate(bool value, object synchKey) {
             this._CompositeStruct.FormIsAlternate = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["FormIsAlternate"] = value;
+                this._ComponentCollection["Form Is Alternate"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -716,7 +716,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_UserHasAccessToAlternate(bool value, object synchKey) {
             this._CompositeStruct.UserHasAccessToAlternate = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["UserHasAccessToAlternate"] = value;
+                this._ComponentCollection["User Has Access To Alternate"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -724,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         internal void synchronize_StatusMessage(string value, object synchKey) {
             this._CompositeStruct.StatusMessage = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["StatusMessage"] = value;
+                this._ComponentCollection["Status Message"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
