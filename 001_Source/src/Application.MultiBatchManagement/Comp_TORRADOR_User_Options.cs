@@ -115,14 +115,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         public override int GetHashCode()
         {
             int result = 0;
-            result ^= UserId.GetHashCode();
+            result ^= (UserId ?? string.Empty).GetHashCode();
             result ^= TorradorBuildBatchRg.GetHashCode();
             result ^= PrintToPrinter.GetHashCode();
             result ^= PrintToFile.GetHashCode();
             result ^= ExportFileType.GetHashCode();
-            result ^= FileExportName.GetHashCode();
+            result ^= (FileExportName ?? string.Empty).GetHashCode();
             result ^= TorradorEmailReport.GetHashCode();
-            result ^= EmailAddress.GetHashCode();
+            result ^= (EmailAddress ?? string.Empty).GetHashCode();
             result ^= MppPrintEft.GetHashCode();
             result ^= MppSendEft.GetHashCode();
             result ^= MppPostEftAfterPrint.GetHashCode();

@@ -60,11 +60,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         }
         public override int GetHashCode() {
             int result = 0;
-            result ^= this.CurrencyId.GetHashCode();
+            result ^= (this.CurrencyId ?? string.Empty).GetHashCode();
             result ^= this.CurrencyIndex.GetHashCode();
-            result ^= this.CurrencySymbol.GetHashCode();
-            result ^= this.IsoCurrencyCode.GetHashCode();
-            result ^= this.LongDescription.GetHashCode();
+            result ^= (this.CurrencySymbol ?? string.Empty).GetHashCode();
+            result ^= (this.IsoCurrencyCode ?? string.Empty).GetHashCode();
+            result ^= (this.LongDescription ?? string.Empty).GetHashCode();
             result ^= this.Exists.GetHashCode();
             result ^= this.CompanyId.GetHashCode();
             result ^= this.CurrencyAccess.GetHashCode();

@@ -236,37 +236,37 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         {
             int result = 0;
 
-            result ^= this.CheckbookId.GetHashCode();
+            result ^= (this.CheckbookId ?? string.Empty).GetHashCode();
             result ^= this.CheckbookExists.GetHashCode();
             result ^= this.CheckbookActive.GetHashCode();
-            result ^= this.Description.GetHashCode();
-            result ^= this.BankId.GetHashCode();
-            result ^= this.BankName.GetHashCode();
-            result ^= this.CurrencyId.GetHashCode();
+            result ^= (this.Description ?? string.Empty).GetHashCode();
+            result ^= (this.BankId ?? string.Empty).GetHashCode();
+            result ^= (this.BankName ?? string.Empty).GetHashCode();
+            result ^= (this.CurrencyId ?? string.Empty).GetHashCode();
             result ^= this.CurrencyIndex.GetHashCode();
             result ^= this.EftEnabled.GetHashCode();
             result ^= this.IsEftFormatSet.GetHashCode();
-            result ^= this.EftPmServClassAll.GetHashCode();
+            result ^= (this.EftPmServClassAll ?? string.Empty).GetHashCode();
             result ^= this.IsEftFilePathSet.GetHashCode();
             result ^= this.IsEftFilePathValid.GetHashCode();
-            result ^= this.DomesticPaymentsFile.GetHashCode();
+            result ^= (this.DomesticPaymentsFile ?? string.Empty).GetHashCode();
             result ^= this.IsMicrEnabled.GetHashCode();
             result ^= this.IsCfgEnabled.GetHashCode();
             result ^= this.IsSafepayEnabled.GetHashCode();
-            result ^= this.MppSafePayUploadId.GetHashCode();
-            result ^= this.SafepayBankId.GetHashCode();
+            result ^= (this.MppSafePayUploadId ?? string.Empty).GetHashCode();
+            result ^= (this.SafepayBankId ?? string.Empty).GetHashCode();
             result ^= this.IsSafepayOutputFileSet.GetHashCode();
             result ^= this.IsOutputFilepathValid.GetHashCode();
-            result ^= this.SafepayOutputFile.GetHashCode();
+            result ^= (this.SafepayOutputFile ?? string.Empty).GetHashCode();
             result ^= this.IsCommLinkEnabled.GetHashCode();
             result ^= this.IsCommLinkFilepathValid.GetHashCode();
-            result ^= this.SafepayCommLinkFilepath.GetHashCode();
+            result ^= (this.SafepayCommLinkFilepath ?? string.Empty).GetHashCode();
             result ^= this.SafepayIncludeEftTrx.GetHashCode();
-            result ^= this.SafepayCheckMatchingCode.GetHashCode();
-            result ^= this.SafepayVoidMatchingCode.GetHashCode();
-            result ^= this.SafepayEftMatchingCode.GetHashCode();
-            result ^= this.MppBankId.GetHashCode();
-            result ^= this.StatusMessage.GetHashCode();
+            result ^= (this.SafepayCheckMatchingCode ?? string.Empty).GetHashCode();
+            result ^= (this.SafepayVoidMatchingCode ?? string.Empty).GetHashCode();
+            result ^= (this.SafepayEftMatchingCode ?? string.Empty).GetHashCode();
+            result ^= (this.MppBankId ?? string.Empty).GetHashCode();
+            result ^= (this.StatusMessage ?? string.Empty).GetHashCode();
 
             return result;
         }

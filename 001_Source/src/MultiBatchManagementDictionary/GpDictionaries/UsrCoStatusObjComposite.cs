@@ -386,15 +386,15 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 		
 		public override int GetHashCode() {
 			int hashCode = 0;
-			hashCode = (hashCode ^ (this.UserId == null ? 0 : this.UserId.GetHashCode()));
+			hashCode = (hashCode ^ (this.UserId == null ? 0 : (this.UserId ?? string.Empty).GetHashCode()));
 			hashCode = (hashCode ^ this.CompanyId.GetHashCode());
-			hashCode = (hashCode ^ (this.UserName == null ? 0 : this.UserName.GetHashCode()));
-			hashCode = (hashCode ^ (this.CompanyName == null ? 0 : this.CompanyName.GetHashCode()));
-			hashCode = (hashCode ^ (this.IntercompanyId == null ? 0 : this.IntercompanyId.GetHashCode()));
+			hashCode = (hashCode ^ (this.UserName == null ? 0 : (this.UserName ?? string.Empty).GetHashCode()));
+			hashCode = (hashCode ^ (this.CompanyName == null ? 0 : (this.CompanyName ?? string.Empty).GetHashCode()));
+			hashCode = (hashCode ^ (this.IntercompanyId == null ? 0 : (this.IntercompanyId ?? string.Empty).GetHashCode()));
 			hashCode = (hashCode ^ this.UserExists.GetHashCode());
 			hashCode = (hashCode ^ this.UserHasAccess.GetHashCode());
 			hashCode = (hashCode ^ this.UserLoggedIn.GetHashCode());
-			hashCode = (hashCode ^ (this.StatusMessage == null ? 0 : this.StatusMessage.GetHashCode()));
+			hashCode = (hashCode ^ (this.StatusMessage == null ? 0 : (this.StatusMessage ?? string.Empty).GetHashCode()));
 			hashCode = (hashCode ^ this.KeyNumber.GetHashCode());
 			return hashCode;
 		}

@@ -138,15 +138,15 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 		public override int GetHashCode() {
 			int hash = 0;
 		  	 hash ^= CompanyId.GetHashCode();
-		  	 hash ^= CompanyName.GetHashCode();
-		  	 hash ^= IntercompanyId.GetHashCode();
+		  	 hash ^= (CompanyName ?? String.Empty).GetHashCode();
+		  	 hash ^= (IntercompanyId ?? String.Empty).GetHashCode();
 		  	 hash ^= CompanyExists.GetHashCode();
 		  	 hash ^= CompanyOffline.GetHashCode();
 		  	 hash ^= CompanyOfflineSql.GetHashCode();
-		  	 hash ^= DataPathname.GetHashCode();
+		  	 hash ^= (DataPathname ?? String.Empty).GetHashCode();
 		  	 hash ^= ArePostingJournalsSetUp.GetHashCode();
 		  	 hash ^= RequireBatchApproval.GetHashCode();
-		  	 hash ^= StatusMessage.GetHashCode();
+		  	 hash ^= (StatusMessage ?? String.Empty).GetHashCode();
 		  	 hash ^= TorradorTestCompany.GetHashCode();
 		  	 hash ^= KeyNumber.GetHashCode();
 			return hash;

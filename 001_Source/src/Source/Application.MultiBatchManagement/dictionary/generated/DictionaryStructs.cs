@@ -47,8 +47,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     public override int GetHashCode() {
       int result = 0;
       result = result ^ this.DictId.GetHashCode();
-      result = result ^ this.FormName.GetHashCode();
-      result = result ^ this.WindowName.GetHashCode();
+      result = result ^ (this.FormName ?? string.Empty).GetHashCode();
+      result = result ^ (this.WindowName ?? string.Empty).GetHashCode();
       return result;
     }
     

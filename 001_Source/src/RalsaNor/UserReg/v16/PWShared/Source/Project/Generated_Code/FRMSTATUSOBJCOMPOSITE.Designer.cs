@@ -170,16 +170,16 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         [CompilerGenerated]
         public override int GetHashCode() {
             int hash = 0;
-            hash ^= this.UserId.GetHashCode();
+            hash ^= (this.UserId ?? string.Empty).GetHashCode();
             hash ^= this.ProductId.GetHashCode();
-            hash ^= this.FormName.GetHashCode();
+            hash ^= (this.FormName ?? string.Empty).GetHashCode();
             hash ^= this.FormExists.GetHashCode();
             hash ^= this.FormOpen.GetHashCode();
             hash ^= this.FormIsOriginal.GetHashCode();
             hash ^= this.UserHasAccess.GetHashCode();
             hash ^= this.FormIsAlternate.GetHashCode();
             hash ^= this.UserHasAccessToAlternate.GetHashCode();
-            hash ^= this.StatusMessage.GetHashCode();
+            hash ^= (this.StatusMessage ?? string.Empty).GetHashCode();
             return hash;
         }
         

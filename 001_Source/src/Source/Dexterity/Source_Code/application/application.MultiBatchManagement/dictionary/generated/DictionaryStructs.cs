@@ -57,9 +57,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     
     public override int GetHashCode() {
       int result = 0;
-      result = result ^ this.FieldName.GetHashCode();
-      result = result ^ this.LowString.GetHashCode();
-      result = result ^ this.HighString.GetHashCode();
+      result = result ^ (this.FieldName ?? string.Empty).GetHashCode();
+      result = result ^ (this.LowString ?? string.Empty).GetHashCode();
+      result = result ^ (this.HighString ?? string.Empty).GetHashCode();
       result = result ^ this.LowInteger.GetHashCode();
       return result;
     }
