@@ -1764,9 +1764,9 @@ namespace Microsoft.Dexterity.Applications {
 				public bool Invoke(string CheckbookId, [System.Runtime.InteropServices.OptionalAttribute()] System.Nullable<short> CompanyId, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<bool> IsEftFormatSet, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<bool> IsEftFilePathSet, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<bool> IsEftFilePathValid, [System.Runtime.InteropServices.OptionalAttribute()] out string EftpmServiceClassAll, [System.Runtime.InteropServices.OptionalAttribute()] out string DomesticPaymentFile, [System.Runtime.InteropServices.OptionalAttribute()] out string ForeingPaymentsFile) {
 					Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempCheckbookId = CheckbookId;
 					Microsoft.Dexterity.Bridge.FieldReadOnly<short> tempCompanyId = (CompanyId.HasValue ? ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(CompanyId.GetValueOrDefault())) : default(Microsoft.Dexterity.Bridge.FieldReadOnly<short>));
-					Microsoft.Dexterity.Bridge.Field<bool> tempIsEftFormatSet = null;
-					Microsoft.Dexterity.Bridge.Field<bool> tempIsEftFilePathSet = null;
-					Microsoft.Dexterity.Bridge.Field<bool> tempIsEftFilePathValid = null;
+					Microsoft.Dexterity.Bridge.Field<bool> tempIsEftFormatSet = ((Microsoft.Dexterity.Bridge.Field<System.Boolean>)(false));
+					Microsoft.Dexterity.Bridge.Field<bool> tempIsEftFilePathSet = ((Microsoft.Dexterity.Bridge.Field<System.Boolean>)(false));
+					Microsoft.Dexterity.Bridge.Field<bool> tempIsEftFilePathValid = ((Microsoft.Dexterity.Bridge.Field<System.Boolean>)(false));
 					Microsoft.Dexterity.Bridge.Field<string> tempEftpmServiceClassAll = ((Microsoft.Dexterity.Bridge.Field<System.String>)(""));
 					Microsoft.Dexterity.Bridge.Field<string> tempDomesticPaymentFile = ((Microsoft.Dexterity.Bridge.Field<System.String>)(""));
 					Microsoft.Dexterity.Bridge.Field<string> tempForeingPaymentsFile = ((Microsoft.Dexterity.Bridge.Field<System.String>)(""));
@@ -2906,7 +2906,7 @@ namespace Microsoft.Dexterity.Applications {
 					Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempBatchSource = BatchSource;
 					Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempBatchNumber = BatchNumber;
 					Microsoft.Dexterity.Bridge.FieldReadOnly<short> tempCompanyId = (CompanyId.HasValue ? ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(CompanyId.GetValueOrDefault())) : default(Microsoft.Dexterity.Bridge.FieldReadOnly<short>));
-					Microsoft.Dexterity.Bridge.Field<decimal> tempMaxCheckDollar = null;
+					Microsoft.Dexterity.Bridge.Field<decimal> tempMaxCheckDollar = ((Microsoft.Dexterity.Bridge.Field<System.Decimal>)(0m));
 					var returnValue = Invoke(tempBatchSource, tempBatchNumber, tempCompanyId, ref tempMaxCheckDollar);
 					MaxCheckDollar = ((decimal)(tempMaxCheckDollar));
 					return returnValue;
