@@ -72,8 +72,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -189,8 +188,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -287,8 +285,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -385,8 +382,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -484,8 +480,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -601,8 +596,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -700,8 +694,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -811,8 +804,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -922,8 +914,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1021,8 +1012,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1110,8 +1100,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1199,8 +1188,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1276,8 +1264,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1353,8 +1340,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1452,8 +1438,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1551,8 +1536,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1628,8 +1612,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1727,8 +1710,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1825,8 +1807,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2029,8 +2010,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2146,8 +2126,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2273,8 +2252,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2396,8 +2374,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2499,8 +2476,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {					
-						Dictionary<string, string> dict = new Dictionary<string, string>();
-						userProperties = dict;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}

@@ -126,8 +126,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if(userProperties == null)
 					{
-						Dictionary<String, String> newValue = new Dictionary<String, String>();
-						userProperties = newValue;
+						userProperties = new Dictionary<String, String>();
 					}
 					return userProperties;
 				}
@@ -260,8 +259,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if(userProperties == null)
 					{
-						Dictionary<String, String> newValue = new Dictionary<String, String>();
-						userProperties = newValue;
+						userProperties = new Dictionary<String, String>();
 					}
 					return userProperties;
 				}
@@ -395,8 +393,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if(userProperties == null)
 					{
-						Dictionary<String, String> newValue = new Dictionary<String, String>();
-						userProperties = newValue;
+						userProperties = new Dictionary<String, String>();
 					}
 					return userProperties;
 				}
@@ -529,8 +526,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if(userProperties == null)
 					{
-						Dictionary<String, String> newValue = new Dictionary<String, String>();
-						userProperties = newValue;
+						userProperties = new Dictionary<String, String>();
 					}
 					return userProperties;
 				}
@@ -673,8 +669,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if(userProperties == null)
 					{
-						Dictionary<String, String> newValue = new Dictionary<String, String>();
-						userProperties = newValue;
+						userProperties = new Dictionary<String, String>();
 					}
 					return userProperties;
 				}

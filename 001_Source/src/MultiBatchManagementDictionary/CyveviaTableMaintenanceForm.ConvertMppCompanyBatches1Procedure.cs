@@ -73,8 +73,7 @@ public partial class CyveviaTableMaintenanceForm : Microsoft.Dexterity.Bridge.Fo
             {
                 if(userProperties == null)
                 {
-                    System.Collections.Generic.Dictionary<string, string> ps = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = ps;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -86,8 +85,7 @@ public partial class CyveviaTableMaintenanceForm : Microsoft.Dexterity.Bridge.Fo
             {
                 if(documentation == null)
                 {
-                    string s = "";
-                    documentation = s;
+                    documentation = "";
                 }
                 return documentation;
             }

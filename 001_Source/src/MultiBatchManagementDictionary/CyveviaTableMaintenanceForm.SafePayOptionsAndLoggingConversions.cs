@@ -137,8 +137,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -322,8 +321,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -491,8 +489,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -660,8 +657,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -857,8 +853,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

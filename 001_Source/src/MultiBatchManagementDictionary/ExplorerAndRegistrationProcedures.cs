@@ -75,8 +75,7 @@ public class ExplorerGetDdlTypeProcedure : ProcedureBase {
   public Dictionary<string, string> UserProperties {
     get {
       if (userProperties == null) {
-        Dictionary<string, string> dictionary = new Dictionary<string, string>();
-        userProperties = dictionary;
+        userProperties = new Dictionary<string, string>();
       }
       return userProperties;
     }
@@ -240,8 +239,7 @@ public class ExplorerGetSqlJoinInfoProcedure : ProcedureBase {
   public Dictionary<string, string> UserProperties {
     get {
       if (userProperties == null) {
-        Dictionary<string, string> dictionary = new Dictionary<string, string>();
-        userProperties = dictionary;
+        userProperties = new Dictionary<string, string>();
       }
       return userProperties;
     }
@@ -416,8 +414,7 @@ public class ExplorerOptimizeForSqlProcedure : ProcedureBase {
   public Dictionary<string, string> UserProperties {
     get {
       if (userProperties == null) {
-        Dictionary<string, string> dictionary = new Dictionary<string, string>();
-        userProperties = dictionary;
+        userProperties = new Dictionary<string, string>();
       }
       return userProperties;
     }
@@ -581,8 +578,7 @@ public class TorradorCheckRegistrationProcedure : ProcedureBase {
   public Dictionary<string, string> UserProperties {
     get {
       if (userProperties == null) {
-        Dictionary<string, string> dictionary = new Dictionary<string, string>();
-        userProperties = dictionary;
+        userProperties = new Dictionary<string, string>();
       }
       return userProperties;
     }
@@ -736,8 +732,7 @@ public class MppSampleCompanyIniSettingProcedure : ProcedureBase {
   public Dictionary<string, string> UserProperties {
     get {
       if (userProperties == null) {
-        Dictionary<string, string> dictionary = new Dictionary<string, string>();
-        userProperties = dictionary;
+        userProperties = new Dictionary<string, string>();
       }
       return userProperties;
     }

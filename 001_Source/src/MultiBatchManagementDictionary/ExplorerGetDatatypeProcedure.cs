@@ -41,8 +41,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     public Dictionary<string, string> UserProperties {
       get {
         if ((this.userProperties == null)) {
-          Dictionary<string, string> d = new Dictionary<string, string>();
-          this.userProperties = d;
+          this.userProperties = new Dictionary<string, string>();
         }
         return this.userProperties;
       }

@@ -78,8 +78,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 if (userProperties == null)
                 {
-                    var value = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = value;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -92,8 +91,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 if (documentation == null)
                 {
-                    const string value = "";
-                    documentation = value;
+                    documentation = "";
                 }
                 return documentation;
             }

@@ -34,8 +34,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    Dictionary<string, string> _temp_userProperties = new Dictionary<string, string>();
-                    userProperties = _temp_userProperties;
+                    userProperties = new Dictionary<string, string>();
                 }
                 return userProperties;
             }

@@ -89,8 +89,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				if ((userProperties == null))
 				{
-					Dictionary<string, string> userpropertiesValue = new Dictionary<string, string>();
-					userProperties = userpropertiesValue;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}

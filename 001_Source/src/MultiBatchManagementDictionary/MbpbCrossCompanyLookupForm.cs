@@ -237,8 +237,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -389,8 +388,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -472,8 +470,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -585,8 +582,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -688,8 +684,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -771,8 +766,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -864,8 +858,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -947,8 +940,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1030,8 +1022,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1113,8 +1104,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

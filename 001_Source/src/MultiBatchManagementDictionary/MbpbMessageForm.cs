@@ -277,8 +277,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        System.Collections.Generic.Dictionary<string, string> newVal = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = newVal;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

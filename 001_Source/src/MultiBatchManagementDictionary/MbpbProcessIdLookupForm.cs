@@ -547,8 +547,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> newVal = new Dictionary<string, string>();
-                        this.userProperties = newVal;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

@@ -178,8 +178,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> map = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = map;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

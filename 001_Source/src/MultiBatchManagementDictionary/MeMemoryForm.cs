@@ -136,8 +136,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((this.userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> sd = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = sd;
+						this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}
@@ -330,8 +329,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((this.userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> sd = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = sd;
+						this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}
@@ -467,8 +465,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((this.userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> sd = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = sd;
+						this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}
@@ -624,8 +621,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((this.userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> sd = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = sd;
+						this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}

@@ -36,8 +36,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -149,8 +148,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -262,8 +260,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -375,8 +372,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -498,8 +494,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -611,8 +606,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -734,8 +728,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -847,8 +840,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -970,8 +962,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1083,8 +1074,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1196,8 +1186,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1319,8 +1308,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }

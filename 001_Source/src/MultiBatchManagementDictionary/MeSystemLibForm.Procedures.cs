@@ -110,8 +110,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -247,8 +246,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -403,8 +401,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -506,8 +503,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -661,8 +657,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -835,8 +830,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> _tmp = new Dictionary<string, string>();
-                        userProperties = _tmp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }

@@ -134,8 +134,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -261,8 +260,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -364,8 +362,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -477,8 +474,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -590,8 +586,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -703,8 +698,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -806,8 +800,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -929,8 +922,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1075,8 +1067,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1232,8 +1223,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1335,8 +1325,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1438,8 +1427,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1551,8 +1539,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1654,8 +1641,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1767,8 +1753,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -1880,8 +1865,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -2045,8 +2029,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -2148,8 +2131,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -2251,8 +2233,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -2374,8 +2355,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -2497,8 +2477,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

@@ -313,8 +313,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        Dictionary<string, string> properties = new Dictionary<string, string>();
-                        userProperties = properties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -463,8 +462,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        Dictionary<string, string> properties = new Dictionary<string, string>();
-                        userProperties = properties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -589,8 +587,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        Dictionary<string, string> properties = new Dictionary<string, string>();
-                        userProperties = properties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -695,8 +692,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        Dictionary<string, string> properties = new Dictionary<string, string>();
-                        userProperties = properties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }

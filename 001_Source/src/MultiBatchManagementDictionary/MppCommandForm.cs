@@ -85,8 +85,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tempUserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -95,8 +94,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public String Documentation {
 				get {
 					if (documentation == null) {
-						String tempDocumentation = "";
-						documentation = tempDocumentation;
+						documentation = "";
 					}
 					return documentation;
 				}
@@ -183,8 +181,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tempUserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -193,8 +190,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public String Documentation {
 				get {
 					if (documentation == null) {
-						String tempDocumentation = "";
-						documentation = tempDocumentation;
+						documentation = "";
 					}
 					return documentation;
 				}
@@ -281,8 +277,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tempUserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -291,8 +286,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public String Documentation {
 				get {
 					if (documentation == null) {
-						String tempDocumentation = "";
-						documentation = tempDocumentation;
+						documentation = "";
 					}
 					return documentation;
 				}
@@ -353,8 +347,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tempUserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -363,8 +356,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public String Documentation {
 				get {
 					if (documentation == null) {
-						String tempDocumentation = "";
-						documentation = tempDocumentation;
+						documentation = "";
 					}
 					return documentation;
 				}
@@ -425,8 +417,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tempUserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -435,8 +426,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public String Documentation {
 				get {
 					if (documentation == null) {
-						String tempDocumentation = "";
-						documentation = tempDocumentation;
+						documentation = "";
 					}
 					return documentation;
 				}
@@ -522,8 +512,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tempUserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -532,8 +521,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public String Documentation {
 				get {
 					if (documentation == null) {
-						String tempDocumentation = "";
-						documentation = tempDocumentation;
+						documentation = "";
 					}
 					return documentation;
 				}

@@ -714,8 +714,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        System.Collections.Generic.Dictionary<string, string> backing = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = backing;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -827,8 +826,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        System.Collections.Generic.Dictionary<string, string> backing = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = backing;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }

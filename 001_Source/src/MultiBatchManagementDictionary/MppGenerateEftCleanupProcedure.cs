@@ -77,8 +77,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 if (userProperties == null)
                 {
-                    var value = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = value;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -91,8 +90,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 if (documentation == null)
                 {
-                    const string value = "";
-                    documentation = value;
+                    documentation = "";
                 }
                 return documentation;
             }

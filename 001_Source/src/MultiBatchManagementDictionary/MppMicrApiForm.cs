@@ -162,8 +162,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -293,8 +292,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -442,8 +440,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -573,8 +570,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -722,8 +718,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -904,8 +899,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1053,8 +1047,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1257,8 +1250,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1453,8 +1445,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1689,8 +1680,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1815,8 +1805,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1941,8 +1930,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2067,8 +2055,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2193,8 +2180,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2339,8 +2325,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2465,8 +2450,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2591,8 +2575,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2717,8 +2700,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -2921,8 +2903,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -3047,8 +3028,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -3203,8 +3183,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties;
 				}

@@ -622,9 +622,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -636,8 +634,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -763,9 +760,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -777,8 +772,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -904,9 +898,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -918,8 +910,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -1045,9 +1036,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -1059,8 +1048,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -1174,9 +1162,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -1188,8 +1174,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -1373,9 +1358,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -1391,8 +1374,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -1548,9 +1530,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -1566,8 +1546,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -1735,9 +1714,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -1753,8 +1730,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -1898,9 +1874,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -1916,8 +1890,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -2073,9 +2046,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -2091,8 +2062,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -2260,9 +2230,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -2278,8 +2246,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -2423,9 +2390,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -2441,8 +2406,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -2586,9 +2550,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -2604,8 +2566,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -2773,9 +2734,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -2791,8 +2750,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -2983,9 +2941,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -3001,8 +2957,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -3146,9 +3101,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -3164,8 +3117,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }
@@ -3309,9 +3261,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (userProperties == null)
                         {
-                            Dictionary<string, string> userProps =
-                                new Dictionary<string, string>();
-                            userProperties = userProps;
+                            userProperties = new Dictionary<string, string>();
                         }
                         return userProperties;
                     }
@@ -3327,8 +3277,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         if (documentation == null)
                         {
-                            string documentationTmp = "";
-                            documentation = documentationTmp;
+                            documentation = "";
                         }
                         return documentation;
                     }

@@ -145,8 +145,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					if(this.userProperties == null)
 					{
-						var internalRef = new Dictionary<string, string>();
-						this.userProperties = internalRef;
+						this.userProperties = new Dictionary<string, string>();
 					}
 					
 					return this.userProperties;

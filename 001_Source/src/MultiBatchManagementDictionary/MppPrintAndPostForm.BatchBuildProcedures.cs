@@ -117,8 +117,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -248,8 +247,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -379,8 +377,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -550,8 +547,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -674,8 +670,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -798,8 +793,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -939,8 +933,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1075,8 +1068,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
-                        userProperties = tempUserProperties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }

@@ -76,8 +76,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> localCopy = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = localCopy;
+                        userProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
                     }
                     return userProperties;
                 }

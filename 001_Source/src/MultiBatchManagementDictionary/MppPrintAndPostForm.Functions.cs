@@ -124,8 +124,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
  					get {
  						if (this.userProperties == null)
  						{
- 							Dictionary<string, string> value = new Dictionary<string, string>();
- 							this.userProperties = value;
+ 							this.userProperties = new Dictionary<string, string>();
  						}
  						return this.userProperties;
  					}
@@ -246,8 +245,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
  					get {
  						if (this.userProperties == null)
  						{
- 							Dictionary<string, string> value = new Dictionary<string, string>();
- 							this.userProperties = value;
+ 							this.userProperties = new Dictionary<string, string>();
  						}
  						return this.userProperties;
  					}
@@ -417,8 +415,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
  					get {
  						if (this.userProperties == null)
  						{
- 							Dictionary<string, string> value = new Dictionary<string, string>();
- 							this.userProperties = value;
+ 							this.userProperties = new Dictionary<string, string>();
  						}
  						return this.userProperties;
  					}
@@ -557,8 +554,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
  					get {
  						if (this.userProperties == null)
  						{
- 							Dictionary<string, string> value = new Dictionary<string, string>();
- 							this.userProperties = value;
+ 							this.userProperties = new Dictionary<string, string>();
  						}
  						return this.userProperties;
  					}
@@ -687,8 +683,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
  					get {
  						if (this.userProperties == null)
  						{
- 							Dictionary<string, string> value = new Dictionary<string, string>();
- 							this.userProperties = value;
+ 							this.userProperties = new Dictionary<string, string>();
  						}
  						return this.userProperties;
  					}
@@ -837,8 +832,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
  					get {
  						if (this.userProperties == null)
  						{
- 							Dictionary<string, string> value = new Dictionary<string, string>();
- 							this.userProperties = value;
+ 							this.userProperties = new Dictionary<string, string>();
  						}
  						return this.userProperties;
  					}

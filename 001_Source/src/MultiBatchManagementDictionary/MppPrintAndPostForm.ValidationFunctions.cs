@@ -219,8 +219,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tmp1 = new Dictionary<string, string>();
-                        userProperties = tmp1;
+                        userProperties = new Dictionary<string, string>();
                     } 
                     return userProperties;
                 }
@@ -369,8 +368,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tmp1 = new Dictionary<string, string>();
-                        userProperties = tmp1;
+                        userProperties = new Dictionary<string, string>();
                     } 
                     return userProperties;
                 }
@@ -511,8 +509,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tmp1 = new Dictionary<string, string>();
-                        userProperties = tmp1;
+                        userProperties = new Dictionary<string, string>();
                     } 
                     return userProperties;
                 }
@@ -619,8 +616,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tmp1 = new Dictionary<string, string>();
-                        userProperties = tmp1;
+                        userProperties = new Dictionary<string, string>();
                     } 
                     return userProperties;
                 }
@@ -727,8 +723,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> tmp1 = new Dictionary<string, string>();
-                        userProperties = tmp1;
+                        userProperties = new Dictionary<string, string>();
                     } 
                     return userProperties;
                 }

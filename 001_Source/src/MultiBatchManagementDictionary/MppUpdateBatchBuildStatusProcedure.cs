@@ -53,8 +53,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public Dictionary<string, string> UserProperties {
             get {
                 if ((this.userProperties == null)) {
-                    Dictionary<string, string> local = new Dictionary<string, string>();
-                    this.userProperties = local;
+                    this.userProperties = new Dictionary<string, string>();
                 }
                 return this.userProperties;
             }

@@ -41,8 +41,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public Dictionary<string, string> UserProperties {
             get {
                 if (this.userProperties == null) {
-                    Dictionary<string, string> defaultValue = new Dictionary<string, string>();
-                    this.userProperties = defaultValue;
+                    this.userProperties = new Dictionary<string, string>();
                 }
                 return this.userProperties;
             }
@@ -51,8 +50,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public string Documentation {
             get {
                 if (this.documentation == null) {
-                    string defaultValue = "";
-                    this.documentation = defaultValue;
+                    this.documentation = "";
                 }
                 return this.documentation;
             }

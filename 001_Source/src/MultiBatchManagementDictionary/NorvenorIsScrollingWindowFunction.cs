@@ -59,8 +59,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    Dictionary<string, string> _tempVar = new Dictionary<string, string>();
-                    userProperties = _tempVar;
+                    userProperties = new Dictionary<string, string>();
                 }
                 return userProperties;
             }

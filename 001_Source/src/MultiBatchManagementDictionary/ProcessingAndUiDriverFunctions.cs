@@ -64,8 +64,7 @@ namespace Microsoft.Dexterity.Applications {
             public Dictionary<string, string> UserProperties{
                 get {
                     if (userProperties == null) {
-                        Dictionary<string,string> newMapping = new Dictionary<string,string>();
-                        userProperties = newMapping;
+                        userProperties = new Dictionary<string,string>();
                     }
                     return userProperties;
                 }
@@ -202,8 +201,7 @@ namespace Microsoft.Dexterity.Applications {
             public Dictionary<string, string> UserProperties{
                 get {
                     if (userProperties == null) {
-                        Dictionary<string,string> newMapping = new Dictionary<string,string>();
-                        userProperties = newMapping;
+                        userProperties = new Dictionary<string,string>();
                     }
                     return userProperties;
                 }
@@ -340,8 +338,7 @@ namespace Microsoft.Dexterity.Applications {
             public Dictionary<string, string> UserProperties{
                 get {
                     if (userProperties == null) {
-                        Dictionary<string,string> newMapping = new Dictionary<string,string>();
-                        userProperties = newMapping;
+                        userProperties = new Dictionary<string,string>();
                     }
                     return userProperties;
                 }
@@ -478,8 +475,7 @@ namespace Microsoft.Dexterity.Applications {
             public Dictionary<string, string> UserProperties{
                 get {
                     if (userProperties == null) {
-                        Dictionary<string,string> newMapping = new Dictionary<string,string>();
-                        userProperties = newMapping;
+                        userProperties = new Dictionary<string,string>();
                     }
                     return userProperties;
                 }
@@ -631,8 +627,7 @@ namespace Microsoft.Dexterity.Applications {
             public Dictionary<string, string> UserProperties{
                 get {
                     if (userProperties == null) {
-                        Dictionary<string,string> newMapping = new Dictionary<string,string>();
-                        userProperties = newMapping;
+                        userProperties = new Dictionary<string,string>();
                     }
                     return userProperties;
                 }
@@ -769,8 +764,7 @@ namespace Microsoft.Dexterity.Applications {
             public Dictionary<string, string> UserProperties{
                 get {
                     if (userProperties == null) {
-                        Dictionary<string,string> newMapping = new Dictionary<string,string>();
-                        userProperties = newMapping;
+                        userProperties = new Dictionary<string,string>();
                     }
                     return userProperties;
                 }

@@ -55,8 +55,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 		public Dictionary<string, string> UserProperties {
 			get {
 				if ((this.userProperties == null)) {
-					Dictionary<string, string> localInstance = new Dictionary<string, string>();
-					this.userProperties = localInstance;
+					this.userProperties = new Dictionary<string, string>();
 				}
 				return this.userProperties;
 			}

@@ -207,8 +207,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> localUserProperties = new Dictionary<string, string>();
-                        this.userProperties = localUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -314,8 +313,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> localUserProperties = new Dictionary<string, string>();
-                        this.userProperties = localUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -421,8 +419,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> localUserProperties = new Dictionary<string, string>();
-                        this.userProperties = localUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -528,8 +525,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> localUserProperties = new Dictionary<string, string>();
-                        this.userProperties = localUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -679,8 +675,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> localUserProperties = new Dictionary<string, string>();
-                        this.userProperties = localUserProperties;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

@@ -47,8 +47,7 @@ namespace Microsoft.Dexterity.Applications {
             public Dictionary<String, String> UserProperties {
 				get { 
 					if (userProperties == null) {
-						Dictionary<String, String> userProperties = new Dictionary<String, String>();
-						this.userProperties = userProperties;
+						this.userProperties = new Dictionary<String, String>();
 					}
 					return userProperties;
 				}

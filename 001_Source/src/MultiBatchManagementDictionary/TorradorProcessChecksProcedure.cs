@@ -74,8 +74,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				if (userProperties == null)
 				{
-					Dictionary<string,string> tmp = new Dictionary<string,string>();
-					userProperties = tmp;
+					userProperties = new Dictionary<string,string>();
 				}
 				return userProperties;
 			}

@@ -47,8 +47,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             {
                 if (userProperties == null)
                 {
-                    Dictionary<string, string> properties = new Dictionary<string, string>();
-                    userProperties = properties;
+                    userProperties = new Dictionary<string, string>();
                 }
 
                 return userProperties;

@@ -51,8 +51,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public System.Collections.Generic.Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    System.Collections.Generic.Dictionary<string, string> tempMap = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = tempMap;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }

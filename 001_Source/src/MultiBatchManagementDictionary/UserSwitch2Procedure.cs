@@ -50,8 +50,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public System.Collections.Generic.Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = temp;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
